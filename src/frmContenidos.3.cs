@@ -1,0 +1,523 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace GeneradorDeContenidosVIdeo
+{
+    public partial class frmContenidos : Form
+    {
+        #region Crear Filme advertencias con version
+        private bool GenerarSinDRM(string idReal, string idCompleto, string tieneTrailerYtb, string nombrePelicula, string rutaPelicula, string rutaTrailer)
+        {
+            //VARIABLES
+            bool filmeGenerado = false;
+
+            lblProcStatus(msg_prociniciando);
+            progBarProcessAvance(0);
+            // Queued to the UI thread with BeginInvoke, so the call does not block when this
+            // method runs off the UI thread.
+            progressBarProcess.BeginInvoke((new System.Action(() => { progressBarProcess.Visible = true; })));
+
+            List<ImageInfo> infoimagenes = new List<ImageInfo>();
+            List<SubInfo> infosubs = new List<SubInfo>();
+            List<VidInfo> infovideos = new List<VidInfo>();
+            string keyId = "";
+            string key = "";
+
+            infoimagenes = genFunc.ObtainImageFilesList(rutaOrigen);
+            infosubs = genFunc.ObtainSubsFilesList(rutaOrigen);
+            infovideos = genFunc.ObtainVidsFilesList(rutaOrigen);
+
+            // A new key and key ID are generated on every run. They are written only to the keys
+            // file, which is removed again at the end.
+            keyId = genFunc.HexIDorKeyCreate();
+            key = genFunc.HexIDorKeyCreate();
+
+            Images Ims = genFunc.GetMovieImages(idReal);
+            if (Ims == null)
+            {
+                MessageBox.Show(appMsgServicio.Replace("__SERV", "TheMovieDB"), appNombre);
+                return filmeGenerado;
+            }
+            else
+            {
+                //OBTENIENDO IMAGENES
+                if (infoimagenes.Count != 0)
+                {
+                    // Keeps at most one local image per role. A landscape image becomes the
+                    // trailer image ('t'). A portrait or square image under 300 px high becomes
+                    // the small image ('s'). Anything taller becomes the poster ('p'). The first
+                    // file of each role in list order wins.
+                    int tr = 0, sm = 0, pt = 0;
+                    for (int i = 0; i < infoimagenes.Count; i++)
+                    {
+                        if (infoimagenes[i].Width > infoimagenes[i].Height)
+                        {
+                            infoimagenes[i].type = 't';
+                            tr++;
+                            // A second image of the same role is deleted from disk and from the
+                            // list. i-- re-reads the element that slid into this index, and the
+                            // counter drops back to 1. Example: [t1, t2, p1] leaves [t1, p1], with
+                            // t2's file gone.
+                            if (tr == 2)
+                            {
+                                File.Delete(infoimagenes[i].ImgPath);
+                                infoimagenes.RemoveAt(i);
+                                i--;
+                                tr--;
+                            }
+                        }
+                        else
+                        {
+                            if (infoimagenes[i].Height < 300)
+                            {
+                                infoimagenes[i].type = 's';
+                                sm++;
+                                if (sm == 2)
+                                {
+                                    File.Delete(infoimagenes[i].ImgPath);
+                                    infoimagenes.RemoveAt(i);
+                                    i--;
+                                    sm--;
+                                }
+                            }
+                            else
+                            {
+                                infoimagenes[i].type = 'p';
+                                pt++;
+                                if (pt == 2)
+                                {
+                                    File.Delete(infoimagenes[i].ImgPath);
+                                    infoimagenes.RemoveAt(i);
+                                    i--;
+                                    pt--;
+                                }
+                            }
+                        }
+                    }
+                    lblProcStatus(msg_procobtimgs);
+                    progBarProcessAvance(5);
+                    // After the loop each role count is 0 or 1, so TMDb is used only for a role
+                    // with no local image. The names match the image.jpg, small_image.jpg and
+                    // trailer_image.jpg files that packaging copies later.
+                    if (infoimagenes.Count(x => x.type == 't') != 1)
+                    {
+                        genFunc.DownloadImage("https://image.tmdb.org/t/p/w500" + Ims.backdrops[1].file_path, "trailer_image", "userId");
+                    }
+                    else
+                    {
+                        // File.Copy does not overwrite, so this throws if trailer_image.jpg is
+                        // already in rutaOrigen.
+                        File.Copy(infoimagenes.Find(x => x.type == 't').ImgPath, rutaOrigen + "trailer_image.jpg");
+                    }
+                    progBarProcessAvance(10);
+                    if (infoimagenes.Count(x => x.type == 's') != 1)
+                        genFunc.DownloadImage("https://image.tmdb.org/t/p/w185" + Ims.posters[0].file_path, "small_image", "userId");
+                    else
+                        File.Copy(infoimagenes.Find(x => x.type == 's').ImgPath, rutaOrigen + "small_image.jpg");
+
+                    if (infoimagenes.Count(x => x.type == 'p') != 1)
+                        genFunc.DownloadImage("https://image.tmdb.org/t/p/w500" + Ims.posters[0].file_path, "image", "userId");
+                    else
+                        File.Copy(infoimagenes.Find(x => x.type == 'p').ImgPath, rutaOrigen + "image.jpg");
+                }
+                else
+                {
+                    lblProcStatus(msg_procobtimgs);
+                    progBarProcessAvance(5);
+                    //ID de la película
+                    obteniendoImagenes(ValidImgTrailer(Ims), Ims.posters[0].file_path, Ims.posters[0].file_path, nombrePelicula);
+                }
+
+                //OBTENIENDO SUBS
+                for (int l = 1; l <= 4; l++)
+                {
+                    // Creates one placeholder subtitle file for each index from 1 to 4.
+                    genFunc.CopyEmptySubsFiles(rutaOrigen, l);
+                }
+                lblProcStatus(msg_procobtsubt);
+                progBarProcessAvance(15);
+
+                //CREANDO ARCHIVO DE LLAVES DE ENCRIPTACION PARA LAS ADVETENCIAS Y TRAILER
+                genFunc.CreateKeysFile(idCompleto, key, keyId, "userId");
+
+                //OBTENIENDO TRAILER
+                lblProcStatus(msg_procobttra);
+                progBarProcessAvance(20);
+
+                // Trailer source priority: a chosen local file first, then YouTube only when the
+                // flag is exactly "si", then the bundled template. All three end up as idCompleto
+                // + "_trailer.mp4" in rutaOrigen.
+                if (rutaTrailer != "")
+                {
+                    File.Copy(rutaTrailer, rutaOrigen + idCompleto + "_trailer.mp4");
+                }
+                else
+                {
+                    if (tieneTrailerYtb == "si")
+                    {
+                        // Convert.ToInt32 throws if idReal is not a plain integer.
+                        genFunc.YouTubeDownloadVideoTrailer(genFunc.GetYouTubeTrailer(Convert.ToInt32(idReal)), idCompleto, rutaOrigen);
+                    }
+                    else
+                    {
+                        File.Copy(rutaStuff + "template_trailer.mp4", rutaOrigen + idCompleto + "_trailer.mp4");
+                    }
+                 }
+
+                //COPIANDO VIDEO PELICULA
+                File.Copy(rutaPelicula, rutaOrigen + idCompleto + ".mp4");
+                lblProcStatus(msg_procProc);
+                progBarProcessAvance(25);
+
+                //INICIANDO PROCESO DE ENCRIPTACION Y ARMADO DE FILME
+                CreateNoDRMMovieWithBat(rutaOrigen, rutaDestino, rutaSquashfs_tools, rutaFinal, idCompleto, rutaKeys);
+                lblProcStatus(msg_proclimor);
+                progBarProcessAvance(90);
+
+                //LIMPIANDO DIRECTORIO ORIGEN
+                Func.borrarOrigen(rutaOrigen);
+                lblProcStatus(msg_proclimde);
+                progBarProcessAvance(95);
+
+                //LIMPIANDO DIRECTORIO DESTINO
+                Func.borrarDestino(rutaDestino);
+                lblProcStatus(msg_proclimke);
+                progBarProcessAvance(97);
+
+                //LIMPIANDO ARCHIVO DE KEYS
+                Func.borrarKeys(rutaKeys, idCompleto);
+                // The package itself is rutaFinal + idCompleto + ".movie". The status and messages
+                // show the path without the extension.
+                lblProcStatus(msg_procgener + rutaFinal + idCompleto);
+                progBarProcessAvance(100);
+
+                timerTranscurrido.Enabled = false;
+
+                timerGenerando.Enabled = false;
+
+                //LIMPIANDO FORMA PARA NUEVO USO
+                string msg = NombrePel + Environment.NewLine + msg_procttot + lblTGT.Text + Environment.NewLine + msg_procgener + Environment.NewLine + rutaFinal + idCompleto;
+                txtPubMessage(msg);
+
+                //PROCESO TERMINADO
+
+                MessageBox.Show(appMsgTerminar.Replace("__PEL", rutaFinal + idCompleto), appNombre);
+                progressBarProcess.BeginInvoke((new System.Action(() => { progressBarProcess.Visible = false; })));
+                return filmeGenerado;
+            }
+        }
+
+        /// <summary>
+        /// Lays out rutaDestino + movId as the package root: the images and json at the top, the
+        /// film in movId_android, the trailer in movId_trailer. mksquashfs then turns that folder
+        /// into rutaFinal + movId + ".movie".
+        /// </summary>
+        private void CreateNoDRMMovieWithBat(string _rutaOrigen, string _rutaDestino, string _rutaSquashfs_tools, string _rutaFinal, string _movId, string _rutaKeys)
+        {
+            // -noI, -noD and -noF store inodes, data and fragments uncompressed. -all-root makes
+            // root the owner of every file. -noappend replaces an existing .movie instead of
+            // adding to it.
+            string movOne = _rutaSquashfs_tools + "mksquashfs " + _rutaDestino + _movId + " " + _rutaFinal + _movId + ".movie -noI -noD -noF -all-root -noappend\"";
+            progBarProcessAvance(30);
+            // Windows accepts both '/' and '\\', so the mixed separators below resolve to these
+            // same folders.
+            if (!Directory.Exists(_rutaDestino + _movId))
+            {
+                Directory.CreateDirectory(_rutaDestino + _movId);
+            }
+            if (!Directory.Exists(_rutaDestino + _movId + "/" + _movId + "_android"))
+            {
+                Directory.CreateDirectory(_rutaDestino + _movId + "/" + _movId + "_android");
+            }
+            if (!Directory.Exists(_rutaDestino + _movId + "/" + _movId + "_trailer"))
+            {
+                Directory.CreateDirectory(_rutaDestino + _movId + "/" + _movId + "_trailer");
+            }
+
+            DirectoryInfo midirectorio = new DirectoryInfo(_rutaOrigen);
+            FileInfo[] listaSubs = midirectorio.GetFiles("*.vtt");
+
+            foreach (FileInfo f in listaSubs)
+            {
+            }
+
+            progBarProcessAvance(35);
+            // File.Copy does not overwrite, so the package folder must hold none of these files.
+            // This relies on borrarDestino from the previous run having emptied it.
+            File.Copy(_rutaOrigen + "image.jpg", _rutaDestino + "/" + _movId + "/image.jpg");
+            File.Copy(_rutaOrigen + "small_image.jpg", _rutaDestino + "/" + _movId + "/small_image.jpg");
+            File.Copy(_rutaOrigen + "trailer_image.jpg", _rutaDestino + "/" + _movId + "/trailer_image.jpg");
+            File.Copy(_rutaOrigen + _movId + ".json", _rutaDestino + "/" + _movId + "/" + _movId + ".json");
+            File.Copy(_rutaOrigen + _movId + "_trailer.mp4", _rutaDestino + "/" + _movId + "/" + _movId + "_trailer\\" + _movId + "_trailer.mp4");
+           //GENERACION DE ARCHIVO DE IDENTIFICACION
+            generarIdMovieFile(_movId);
+
+            progBarProcessAvance(45);
+            File.Copy(_rutaOrigen + _movId + ".mp4", _rutaDestino + "/" + _movId + "/" + _movId + "_android\\" + _movId + "_android.mp4");
+
+            //CREACION DEL FILME
+            progBarProcessAvance(85);
+            // Runs last because the package holds only what the folder contains when mksquashfs
+            // reads it.
+            executeCommand(movOne);
+            
+
+        }
+
+        #endregion
+
+        #region Crear Stream
+        /// <summary>
+        /// Same flow as GenerarSinDRM, except the film is turned into an encrypted HLS stream
+        /// before packaging.
+        /// </summary>
+        private bool GenerarStream(string idReal, string idCompleto, string tieneTrailerYtb, string nombrePelicula, string rutaPelicula, string rutaTrailer)
+        {
+            //VARIABLES
+            bool filmeGenerado = false;
+
+            lblProcStatus(msg_prociniciando);
+            progBarProcessAvance(0);
+            progressBarProcess.BeginInvoke((new System.Action(() => { progressBarProcess.Visible = true; })));
+            
+            List<ImageInfo> infoimagenes = new List<ImageInfo>();
+            List<SubInfo> infosubs = new List<SubInfo>();
+            List<VidInfo> infovideos = new List<VidInfo>();
+            string keyId = "";
+            string key = "";
+
+            infoimagenes = genFunc.ObtainImageFilesList(rutaOrigen);
+            infosubs = genFunc.ObtainSubsFilesList(rutaOrigen);
+            infovideos = genFunc.ObtainVidsFilesList(rutaOrigen);
+
+            keyId = genFunc.HexIDorKeyCreate();
+            key = genFunc.HexIDorKeyCreate();
+
+            Images Ims = genFunc.GetMovieImages(idReal);
+            if (Ims == null)
+            {
+                MessageBox.Show(appMsgServicio.Replace("__SERV", "TheMovieDB"), appNombre);
+                return filmeGenerado;
+            }
+            else
+            {
+                //OBTENIENDO IMAGENES
+                if (infoimagenes.Count != 0)
+                {
+                    // Same one-image-per-role selection as in GenerarSinDRM.
+                    int tr = 0, sm = 0, pt = 0;
+                    for (int i = 0; i < infoimagenes.Count; i++)
+                    {
+                        if (infoimagenes[i].Width > infoimagenes[i].Height)
+                        {
+                            infoimagenes[i].type = 't';
+                            tr++;
+                            if (tr == 2)
+                            {
+                                File.Delete(infoimagenes[i].ImgPath);
+                                infoimagenes.RemoveAt(i);
+                                i--;
+                                tr--;
+                            }
+                        }
+                        else
+                        {
+                            if (infoimagenes[i].Height < 300)
+                            {
+                                infoimagenes[i].type = 's';
+                                sm++;
+                                if (sm == 2)
+                                {
+                                    File.Delete(infoimagenes[i].ImgPath);
+                                    infoimagenes.RemoveAt(i);
+                                    i--;
+                                    sm--;
+                                }
+                            }
+                            else
+                            {
+                                infoimagenes[i].type = 'p';
+                                pt++;
+                                if (pt == 2)
+                                {
+                                    File.Delete(infoimagenes[i].ImgPath);
+                                    infoimagenes.RemoveAt(i);
+                                    i--;
+                                    pt--;
+                                }
+                            }
+                        }
+                    }
+                    lblProcStatus(msg_procobtimgs);
+                    progBarProcessAvance(5);
+                    if (infoimagenes.Count(x => x.type == 't') != 1)
+                    {
+                        genFunc.DownloadImage("https://image.tmdb.org/t/p/w500" + Ims.backdrops[1].file_path, "trailer_image", "userId");
+                    }
+                    else
+                    {
+                        File.Copy(infoimagenes.Find(x => x.type == 't').ImgPath, rutaOrigen + "trailer_image.jpg");
+                    }
+                    progBarProcessAvance(10);
+                    if (infoimagenes.Count(x => x.type == 's') != 1)
+                        genFunc.DownloadImage("https://image.tmdb.org/t/p/w185" + Ims.posters[0].file_path, "small_image", "userId");
+                    else
+                        File.Copy(infoimagenes.Find(x => x.type == 's').ImgPath, rutaOrigen + "small_image.jpg");
+
+                    if (infoimagenes.Count(x => x.type == 'p') != 1)
+                        genFunc.DownloadImage("https://image.tmdb.org/t/p/w500" + Ims.posters[0].file_path, "image", "userId");
+                    else
+                        File.Copy(infoimagenes.Find(x => x.type == 'p').ImgPath, rutaOrigen + "image.jpg");
+                }
+                else
+                {
+                    lblProcStatus(msg_procobtimgs);
+                    progBarProcessAvance(5);
+                    //ID de la película
+                    obteniendoImagenes(ValidImgTrailer(Ims), Ims.posters[0].file_path, Ims.posters[0].file_path, nombrePelicula);
+                }
+
+                //OBTENIENDO SUBS
+                for (int l = 1; l <= 4; l++)
+                {
+                    genFunc.CopyEmptySubsFiles(rutaOrigen, l);
+                }
+                lblProcStatus(msg_procobtsubt);
+                progBarProcessAvance(15);
+
+                //CREANDO ARCHIVO DE LLAVES DE ENCRIPTACION PARA LAS ADVETENCIAS Y TRAILER
+                genFunc.CreateKeysFile(idCompleto, key, keyId, "userId");
+
+                //OBTENIENDO TRAILER
+                lblProcStatus(msg_procobttra);
+                progBarProcessAvance(20);
+
+                if (rutaTrailer != "")
+                {
+                    File.Copy(rutaTrailer, rutaOrigen + idCompleto + "_trailer.mp4");
+                }
+                else
+                {
+                    if (tieneTrailerYtb == "si")
+                    {
+                        genFunc.YouTubeDownloadVideoTrailer(genFunc.GetYouTubeTrailer(Convert.ToInt32(idReal)), idCompleto, rutaOrigen);
+                    }
+                    else
+                    {
+                        File.Copy(rutaStuff + "template_trailer.mp4", rutaOrigen + idCompleto + "_trailer.mp4");
+                    }
+                }
+
+                //COPIANDO VIDEO PELICULA
+                File.Copy(rutaPelicula, rutaOrigen + idCompleto + ".mp4");
+                lblProcStatus(msg_procProc);
+                progBarProcessAvance(25);
+
+                //INICIANDO PROCESO DE ENCRIPTACION Y ARMADO DE FILME
+                CreateStreamMovieWithBat(rutaOrigen, rutaDestino, rutaFfmpeg, rutaSquashfs_tools, rutaFinal, idCompleto, rutaKeys);
+                lblProcStatus(msg_proclimor);
+                progBarProcessAvance(90);
+
+                //LIMPIANDO DIRECTORIO ORIGEN
+                Func.borrarOrigen(rutaOrigen);
+                lblProcStatus(msg_proclimde);
+                progBarProcessAvance(95);
+
+                //LIMPIANDO DIRECTORIO DESTINO
+                Func.borrarDestino(rutaDestino);
+                lblProcStatus(msg_proclimke);
+                progBarProcessAvance(97);
+
+                //LIMPIANDO ARCHIVO DE KEYS
+                Func.borrarKeys(rutaKeys, idCompleto);
+                lblProcStatus(msg_procgener + rutaFinal + idCompleto);
+                progBarProcessAvance(100);
+
+                timerTranscurrido.Enabled = false;
+
+                timerGenerando.Enabled = false;
+
+                //LIMPIANDO FORMA PARA NUEVO USO
+                string msg = NombrePel + Environment.NewLine + msg_procttot + lblTGT.Text + Environment.NewLine + msg_procgener + Environment.NewLine + rutaFinal + idCompleto;
+                txtPubMessage(msg);
+
+                //PROCESO TERMINADO
+
+                MessageBox.Show(appMsgTerminar.Replace("__PEL", rutaFinal + idCompleto), appNombre);
+                progressBarProcess.BeginInvoke((new System.Action(() => { progressBarProcess.Visible = false; })));
+                return filmeGenerado;
+            }
+        }
+
+        private void CreateStreamMovieWithBat(string _rutaOrigen, string _rutaDestino, string _rutaFfmpeg, string _rutaSquashfs_tools, string _rutaFinal, string _movId, string _rutaKeys)
+        {
+            // ffmpeg cuts the film into roughly 10-second segments (video0.ts, video1.ts, ...),
+            // encrypted with the key described by enc.key.info in the ffmpeg folder. It writes a
+            // VOD playlist, movId_video.m3u8, next to them. A 95-minute film gives about 570
+            // segments. -y overwrites output from an earlier attempt.
+            string ts = _rutaFfmpeg + "ffmpeg -y -i " + _rutaDestino + _movId + "/" + _movId + "_android/" + _movId + "_android.mp4 -hls_time 10 -hls_key_info_file " + _rutaFfmpeg + "enc.key.info -hls_playlist_type vod -hls_segment_filename \"" + _rutaDestino + _movId + "/" + _movId + "_android/video%d.ts\" " + _rutaDestino + _movId + "/" + _movId + "_android/" + _movId + "_video.m3u8";
+            string movOne = _rutaSquashfs_tools + "mksquashfs " + _rutaDestino + _movId + " " + _rutaFinal + _movId + ".movie -noI -noD -noF -all-root -noappend\"";
+            progBarProcessAvance(30);
+            if (!Directory.Exists(_rutaDestino + _movId))
+            {
+                Directory.CreateDirectory(_rutaDestino + _movId);
+            }
+            if (!Directory.Exists(_rutaDestino + _movId + "/" + _movId + "_android"))
+            {
+                Directory.CreateDirectory(_rutaDestino + _movId + "/" + _movId + "_android");
+            }
+            if (!Directory.Exists(_rutaDestino + _movId + "/" + _movId + "_trailer"))
+            {
+                Directory.CreateDirectory(_rutaDestino + _movId + "/" + _movId + "_trailer");
+            }
+
+            DirectoryInfo midirectorio = new DirectoryInfo(_rutaOrigen);
+            FileInfo[] listaSubs = midirectorio.GetFiles("*.vtt");
+
+            // Subtitle .vtt files go to the package root. CopyTo throws if one is already there.
+            foreach (FileInfo f in listaSubs)
+            {
+                f.CopyTo(_rutaDestino + "/" + _movId + "/" + f.Name);
+            }
+
+            progBarProcessAvance(35);
+            File.Copy(_rutaOrigen + "image.jpg", _rutaDestino + "/" + _movId + "/image.jpg");
+            File.Copy(_rutaOrigen + "small_image.jpg", _rutaDestino + "/" + _movId + "/small_image.jpg");
+            File.Copy(_rutaOrigen + "trailer_image.jpg", _rutaDestino + "/" + _movId + "/trailer_image.jpg");
+            File.Copy(_rutaOrigen + _movId + ".json", _rutaDestino + "/" + _movId + "/" + _movId + ".json");
+            File.Copy(_rutaOrigen + _movId + "_trailer.mp4", _rutaDestino + "/" + _movId + "/" + _movId + "_trailer\\" + _movId + "_trailer.mp4");
+            progBarProcessAvance(45);
+            File.Copy(_rutaOrigen + _movId + ".mp4", _rutaDestino + "/" + _movId + "/" + _movId + "_android\\" + _movId + "_android.mp4");
+            progBarProcessAvance(50);
+            // Must finish before the mp4 is deleted below, since that file is ffmpeg's input.
+            executeCommand(ts);
+
+            // The plain mp4 is removed after segmenting, so the package carries only the encrypted
+            // segments and the playlist.
+            if (File.Exists(_rutaDestino + "/" + _movId + "/" + _movId + "_android\\" + _movId + "_android.mp4"))
+            {
+                File.Delete(_rutaDestino + "/" + _movId + "/" + _movId + "_android\\" + _movId + "_android.mp4");
+            }
+            progBarProcessAvance(85);
+            executeCommand(movOne);
+        }
+        #endregion
+
+        //Limpiar recursos usados
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+    }
+
+
+}
