@@ -7,12 +7,15 @@ using Microsoft.Web.WebView2.WinForms;
 using System;
 using System.Text;
 using System.Windows.Forms;
+using System.Configuration;
 using WMPLib;
 
 namespace GeneradorDeContenidosVIdeo
 {
     class Funciones
     {
+        static string urlApi = ConfigurationManager.AppSettings["urlApi"];
+
         #region "Obtener Keys y Añadirlos a Movie File"
         public bool BuscarIDMovie(string _rutaFinal, string _idComplete)
         {
@@ -252,9 +255,26 @@ namespace GeneradorDeContenidosVIdeo
             }
         }
 
+        public string _download_txt(string url)
+        {
+            using (var w = new WebClient())
+            {
+                try
+                {
+                    w.Encoding = Encoding.UTF8;
+                    return w.DownloadString(url);
+                }
+                catch (Exception ex)
+                {
+                    Debug.WriteLine("ERROR _download_txt - ex: " + ex.Message);
+                    return "";
+                }
+            }
+        }
+
         public Movie GetBasicInfoMovie(string id, string Idioma)
         {
-            var urlGetMovie = "https://api.themoviedb.org/3/movie/" + id + "?api_key=YOUR_TMDB_API_KEY&language=" + Idioma;
+            var urlGetMovie = urlApi + "movie/" + id + "?api_key=YOUR_TMDB_API_KEY&language=" + Idioma;
             var movieinfo = _download_serialized_json_data<Movie>(urlGetMovie);
 
             return movieinfo;
@@ -262,7 +282,7 @@ namespace GeneradorDeContenidosVIdeo
 
         public Credits GetCreditsInfoMovie(string id)
         {
-            var urlGetCreditsMovie = "https://api.themoviedb.org/3/movie/" + id + "/credits?api_key=YOUR_TMDB_API_KEY";
+            var urlGetCreditsMovie = urlApi + "movie/" + id + "/credits?api_key=YOUR_TMDB_API_KEY";
             var creditsinfo = _download_serialized_json_data<Credits>(urlGetCreditsMovie);
             return creditsinfo;
 

@@ -73,7 +73,7 @@ namespace GeneradorDeContenidosVIdeo
             NombrePel = "";
 
             //Imagenes
-            pbPeliculaPortada.Image = Image.FromFile(Application.StartupPath + "\\bgP.png");
+            pbPeliculaPortada.Image = Image.FromFile(Path.Combine(Application.StartupPath, "bgP.png"));
 
             //1- Pelicula a Generar: Informacion
             //a- Es su pelicula?
@@ -91,7 +91,7 @@ namespace GeneradorDeContenidosVIdeo
 
             //c- Informacion de Pelicula
             //c.1 - Prev. Caratula
-            pbInfoPelPortada.Image = Image.FromFile(Application.StartupPath + "\\bgP.png");
+            pbInfoPelPortada.Image = Image.FromFile(Path.Combine(Application.StartupPath, "bgP.png"));
 
             //c.2 - Datos basicos
             lblInfoPelID.Text = "";
@@ -152,7 +152,7 @@ namespace GeneradorDeContenidosVIdeo
             //e- Resumen
             //------------------------
             //|e.1 - Portada
-            pbResPelValPortada.Image = Image.FromFile(Application.StartupPath + "\\bgP.png");
+            pbResPelValPortada.Image = Image.FromFile(Path.Combine(Application.StartupPath, "bgP.png"));
 
             //|e.2- Info basica
             lblResPelValID.Text = "";
@@ -334,17 +334,22 @@ namespace GeneradorDeContenidosVIdeo
                 {
                     btnPeliculaBuscar.Enabled = false;
                 }));
-                // An empty search shows the message but never restores the button text, the
-                // Enabled state or pbSearch, because only the branches below do that.
+                // An empty search shows the message and puts the search controls back.
                 if (txtPeliculaBuscar.Text.Trim() == "")
                 {
                     MessageBox.Show(appMsgFaltaPelicula, appNombre);
+                    btnPeliculaBuscar.BeginInvoke((Action)(() =>
+                    {
+                        btnPeliculaBuscar.Text = msg_buscar;
+                        btnPeliculaBuscar.Enabled = true;
+                        pbSearch.Visible = false;
+                    }));
                 }
                 else
                 {
                     IdPel = "";
                     string movieName = Uri.EscapeDataString(txtPeliculaBuscar.Text.Trim());
-                    var json_data = "http://api.themoviedb.org/3/search/movie?api_key=YOUR_TMDB_API_KEY&language=" + Idioma + "&query=" + movieName;
+                    var json_data = urlApi + "search/movie?api_key=YOUR_TMDB_API_KEY&language=" + Idioma + "&query=" + movieName;
                     var objects = Func._download_serialized_json_data<Search>(json_data);
 
                     //Se almacenan los resultados de la busqueda
@@ -360,7 +365,7 @@ namespace GeneradorDeContenidosVIdeo
                     {
                         for (int i = 2; i <= objects.total_pages; i++)
                         {
-                            json_data = "http://api.themoviedb.org/3/search/movie?api_key=YOUR_TMDB_API_KEY&language=" + Idioma + "&query=" + movieName + "&page=" + i.ToString();
+                            json_data = urlApi + "search/movie?api_key=YOUR_TMDB_API_KEY&language=" + Idioma + "&query=" + movieName + "&page=" + i.ToString();
 
                             var objects2 = Func._download_serialized_json_data<Search>(json_data);
                             try
@@ -545,7 +550,9 @@ namespace GeneradorDeContenidosVIdeo
             // LimpiarTodo runs on the UI thread before the search starts, so IdPel, the form
             // fields and the previews are empty while results are loading.
             LimpiarTodo();
+            timerBuscando.Enabled = true;
             await CookEggsAsync();
+            timerBuscando.Enabled = false;
         }
         /// <summary>
         /// Evento de click en la cuadricula de busqueda
@@ -566,14 +573,14 @@ namespace GeneradorDeContenidosVIdeo
             // boxes.
             if (selectedRow.Cells[3].Value == null)
             {
-                pbPeliculaPortada.Image = Image.FromFile(Application.StartupPath + "\\bgP.png");
-                pbInfoPelPortada.Image = Image.FromFile(Application.StartupPath + "\\bgP.png");
-                pbResPelValPortada.Image = Image.FromFile(Application.StartupPath + "\\bgP.png");
+                pbPeliculaPortada.Image = Image.FromFile(Path.Combine(Application.StartupPath, "bgP.png"));
+                pbInfoPelPortada.Image = Image.FromFile(Path.Combine(Application.StartupPath, "bgP.png"));
+                pbResPelValPortada.Image = Image.FromFile(Path.Combine(Application.StartupPath, "bgP.png"));
             }
             else
             {
                 // LoadAsync fetches the same poster URL for each of the three boxes on its own.
-                string x = "https://image.tmdb.org/t/p/w500/" + selectedRow.Cells[3].Value.ToString();
+                string x = urlImg + "w500/" + selectedRow.Cells[3].Value.ToString();
                 pbPeliculaPortada.LoadAsync(x);
                 pbInfoPelPortada.LoadAsync(x);
                 pbResPelValPortada.LoadAsync(x);
@@ -585,7 +592,7 @@ namespace GeneradorDeContenidosVIdeo
 
             var idMovieLocal = "";
             var idMovieOnline = "";
-            string json_data = "http://api.themoviedb.org/3/movie/" + selectedRow.Cells[4].Value.ToString() + "?api_key=YOUR_TMDB_API_KEY&language=" + Idioma;
+            string json_data = urlApi + "movie/" + selectedRow.Cells[4].Value.ToString() + "?api_key=YOUR_TMDB_API_KEY&language=" + Idioma;
 
             var objects = Func._download_serialized_json_data<Movie>(json_data);
 
@@ -971,6 +978,285 @@ namespace GeneradorDeContenidosVIdeo
             wmpArchVidPeliculaPlayer.URL = "";
             lblArchVidRutaPelicula.Text = "";
             ArchVidRutaPelicula = "";
+        }
+        /// <summary>
+        /// Evento Click: Boton para buscar y cargar el Video del Trailer
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnArchVidTrailerCargar_Click(object sender, EventArgs e)
+        {
+            if (ofdArchVidBuscarTrailer.ShowDialog() == DialogResult.OK)
+            {
+                var fileinfoArchVidRutaTrailer = new FileInfo(ofdArchVidBuscarTrailer.FileName);
+                if (fileinfoArchVidRutaTrailer.Length <= Func.ConvertMegabytesToBytes(vars.getMBsTrailerMin()) ||
+                    fileinfoArchVidRutaTrailer.Length >= Func.ConvertMegabytesToBytes(vars.getMBsTrailerMax()))
+                {
+                    btnArchVidTrailerLimpiar_Click(sender, e);
+                    string tamanio = Func.ConvertBytesToMegabytes(fileinfoArchVidRutaTrailer.Length).ToString("0.00");
+                    MessageBox.Show(appMsgCompletarDatosSizeTra.Replace("__TAM", tamanio), appNombre);
+                }
+                else
+                {
+                    ArchVidRutaTrailer = ofdArchVidBuscarTrailer.FileName;
+                    lblArchVidRutaTrailer.Text = ArchVidRutaTrailer;
+                    lblResPelRutaTrailer.Text = ArchVidRutaTrailer;
+                    Debug.WriteLine(LOG_TAG + "ArchVidRutaTrailer: " + ArchVidRutaTrailer);
+                }
+            }
+        }
+        private void btnArchVidTrailerReproducir_Click(object sender, EventArgs e)
+        {
+            wmpArchVidTrailerPlayer.URL = ArchVidRutaTrailer;
+            wmpArchVidTrailerPlayer.Ctlcontrols.play();
+        }
+        private void btnArchVidTrailerPausa_Click(object sender, EventArgs e)
+        {
+            wmpArchVidTrailerPlayer.Ctlcontrols.pause();
+        }
+        private void btnArchVidTrailerParar_Click(object sender, EventArgs e)
+        {
+            wmpArchVidTrailerPlayer.Ctlcontrols.stop();
+        }
+        private void btnArchVidTrailerLimpiar_Click(object sender, EventArgs e)
+        {
+            wmpArchVidTrailerPlayer.URL = "";
+            lblArchVidRutaTrailer.Text = "";
+            lblResPelRutaTrailer.Text = "";
+            ArchVidRutaTrailer = "";
+        }
+        #endregion
+        #region Eventos de la Tab: Subtitulos
+        private void btnArchSubtCargar_Click(object sender, EventArgs e)
+        {
+            if (ofdArchSubtBuscarIdioma.ShowDialog() == DialogResult.OK)
+            {
+                dgvArchSubtOriginal.Rows.Add(Path.GetFileName(ofdArchSubtBuscarIdioma.FileName), ofdArchSubtBuscarIdioma.FileName);
+            }
+        }
+        private void dgvArchSubtOriginal_SelectionChanged(object sender, EventArgs e)
+        {
+            strArchSubtSelArchivo = "";
+            strArchSubtSelRuta = "";
+            foreach (DataGridViewRow fila in dgvArchSubtOriginal.SelectedRows)
+            {
+                strArchSubtSelArchivo = fila.Cells[0].Value.ToString();
+                strArchSubtSelRuta = fila.Cells[1].Value.ToString();
+            }
+        }
+        private void selArchSubtIdioma_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IdiomaSubt = selArchSubtIdioma.SelectedValue.ToString();
+        }
+        /// <summary>
+        /// Agrega el subtitulo seleccionado con el idioma elegido; su nombre final son las dos
+        /// primeras letras del idioma, que pasan a langvttsNames (los subs del JSON).
+        /// </summary>
+        private void btnArchSubtAgregar_Click(object sender, EventArgs e)
+        {
+            if (dgvArchSubtOriginal.Rows.Count == 0)
+            {
+                MessageBox.Show(appMsgFaltaArchivosSubt, appNombre);
+            }
+            else if (strArchSubtSelRuta == "")
+            {
+                MessageBox.Show(appMsgFaltaSelArchivosSubt, appNombre);
+            }
+            else if (IdiomaSubt == "-2")
+            {
+                MessageBox.Show(appMsgFaltaIdioma, appNombre);
+            }
+            else if (langvttsNames.Contains(IdiomaSubt.Substring(0, 2)))
+            {
+                MessageBox.Show(appMsgSubtYaExiste, appNombre);
+            }
+            else
+            {
+                string letras = IdiomaSubt.Substring(0, 2);
+                dgvArchSubtFinal.Rows.Add(strArchSubtSelRuta, IdiomaSubt, strArchSubtSelArchivo, letras + ".vtt");
+                langvttsNames.Add(letras);
+            }
+        }
+        private void dgvArchSubtFinal_SelectionChanged(object sender, EventArgs e)
+        {
+            strArchSubtSelFinalRuta = "";
+            strArchSubtSelFinalIdioma = "";
+            foreach (DataGridViewRow fila in dgvArchSubtFinal.SelectedRows)
+            {
+                strArchSubtSelFinalRuta = fila.Cells[0].Value.ToString();
+                strArchSubtSelFinalIdioma = fila.Cells[1].Value.ToString();
+            }
+        }
+        private void btnArchSubtQuitar_Click(object sender, EventArgs e)
+        {
+            if (dgvArchSubtFinal.SelectedRows.Count == 0)
+            {
+                MessageBox.Show(appMsgFaltaSelArchivosSubt, appNombre);
+            }
+            else
+            {
+                langvttsNames.Remove(strArchSubtSelFinalIdioma.Substring(0, 2));
+                dgvArchSubtFinal.Rows.Remove(dgvArchSubtFinal.SelectedRows[0]);
+            }
+        }
+        #endregion
+        #region Eventos de la Tab: Informacion (resumen)
+        private void txtInfoPelNombre_TextChanged(object sender, EventArgs e)
+        {
+            lblResPelValNombre.Text = txtInfoPelNombre.Text;
+        }
+        private void txtInfoPelSinopsis_TextChanged(object sender, EventArgs e)
+        {
+            lblResPelValSinopsis.Text = txtInfoPelSinopsis.Text;
+        }
+        private void txtInfoPelGenero_TextChanged(object sender, EventArgs e)
+        {
+            lblResPelValGenero.Text = txtInfoPelGenero.Text;
+        }
+        private void txtInfoPelDireccion_TextChanged(object sender, EventArgs e)
+        {
+            lblResPelValDireccion.Text = txtInfoPelDireccion.Text;
+        }
+        private void txtInfoPelMusica_TextChanged(object sender, EventArgs e)
+        {
+            lblResPelValMusica.Text = txtInfoPelMusica.Text;
+        }
+        private void txtInfoPelScript_TextChanged(object sender, EventArgs e)
+        {
+            lblResPelValScript.Text = txtInfoPelScript.Text;
+        }
+        private void txtInfoPelDuracion_TextChanged(object sender, EventArgs e)
+        {
+            lblResPelValDuracion.Text = txtInfoPelDuracion.Text;
+        }
+        private void txtInfoPelScore_TextChanged(object sender, EventArgs e)
+        {
+            lblResPelValScore.Text = txtInfoPelScore.Text;
+        }
+        private void txtInfoPelPuntuacion_TextChanged(object sender, EventArgs e)
+        {
+            lblResPelValPuntuacion.Text = txtInfoPelPuntuacion.Text;
+        }
+        private void txtInfoPelAnio_TextChanged(object sender, EventArgs e)
+        {
+            lblResPelValAnio.Text = txtInfoPelAnio.Text;
+        }
+        private void txtInfoPelPais_TextChanged(object sender, EventArgs e)
+        {
+            lblResPelValPais.Text = txtInfoPelPais.Text;
+        }
+        private void txtInfoPelActores_TextChanged(object sender, EventArgs e)
+        {
+            string actoresTemp = txtInfoPelActores.Text;
+            lblResPelValActores.Text = (actoresTemp.Length > 100) ? actoresTemp.Remove(100) + " ..." : actoresTemp;
+        }
+        private void rbInfoPelConDRM_Click(object sender, EventArgs e)
+        {
+            formatoSalida = "condrm";
+            lblResPelFormatoSalida.Text = appMsgConDRM;
+        }
+        private void rbInfoPelSinDRM_Click(object sender, EventArgs e)
+        {
+            formatoSalida = "sindrm";
+            lblResPelFormatoSalida.Text = appMsgSinDRM;
+        }
+        private void rbInfoPelStreaming_Click(object sender, EventArgs e)
+        {
+            formatoSalida = "streaming";
+            lblResPelFormatoSalida.Text = appMsgWeb;
+        }
+        private void wmpResPelTrailerPlayer_ClickEvent(object sender, AxWMPLib._WMPOCXEvents_ClickEvent e)
+        {
+            wmpResPelTrailerPlayer.URL = ArchVidRutaTrailer;
+            wmpResPelTrailerPlayer.Ctlcontrols.play();
+        }
+        #endregion
+        #region Generar
+        /// <summary>
+        /// Copia las imagenes propias y los subtitulos finales a rutaOrigen y lanza Generar en el
+        /// background worker.
+        /// </summary>
+        private void btnGenerar_Click(object sender, EventArgs e)
+        {
+            if (Validar() && MessageBox.Show(appMsgConfirmProcesar, appNombre, MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
+                if (chkInfoPelSubirImg.Checked)
+                {
+                    if (InfoPelRutaImgPortada != "") File.Copy(InfoPelRutaImgPortada, rutaOrigen + "Portada.jpg", true);
+                    if (InfoPelRutaImgSmallImg != "") File.Copy(InfoPelRutaImgSmallImg, rutaOrigen + "SmallImg.jpg", true);
+                    if (InfoPelRutaImgTrailerImg != "") File.Copy(InfoPelRutaImgTrailerImg, rutaOrigen + "TrailerImg.jpg", true);
+                }
+                foreach (DataGridViewRow fila in dgvArchSubtFinal.Rows)
+                {
+                    File.Copy(fila.Cells[0].Value.ToString(), rutaOrigen + fila.Cells[3].Value.ToString(), true);
+                }
+                Working = true;
+                setGenerandoON();
+                backgroundWorker.RunWorkerAsync();
+            }
+        }
+        private void timerTranscurrido_Tick(object sender, EventArgs e)
+        {
+            lblTGT.Text = Funciones.tiempoTranscurrido();
+        }
+        private void timerGenerando_Tick(object sender, EventArgs e)
+        {
+            lblGenerando.Text = msg_generando + new string('.', IndexGenerando);
+            IndexGenerando = (IndexGenerando == 3) ? 1 : IndexGenerando + 1;
+        }
+        private void timerBuscando_Tick(object sender, EventArgs e)
+        {
+            pbSearchValor = (pbSearchValor >= pbSearch.Maximum) ? 0 : pbSearchValor + pbSearch.Step;
+            pbSearch.Value = pbSearchValor;
+        }
+        #endregion
+        #region Menus
+        private void pbOpenExplorer_Click(object sender, EventArgs e)
+        {
+            Process.Start(rutaFinal);
+        }
+        private void tsmiNuevo_Click(object sender, EventArgs e)
+        {
+            LimpiarTodo();
+            txtPeliculaBuscar.Text = "";
+            dgvPeliculas.Rows.Clear();
+            tabsPelicula.SelectedTab = tabPeliculaBuscar;
+        }
+        private void tsmiAbrir_Click(object sender, EventArgs e)
+        {
+            pbOpenExplorer_Click(sender, e);
+        }
+        private void tsmiSalir_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+        private void tsmiBuscar_Click(object sender, EventArgs e)
+        {
+            tabsPelicula.SelectedTab = tabPeliculaBuscar;
+            txtPeliculaBuscar.Focus();
+        }
+        private void tsmiReemplazar_Click(object sender, EventArgs e)
+        {
+            tabsPelicula.SelectedTab = tabPeliculaArchivos;
+        }
+        private void tsmiCategorias_Click(object sender, EventArgs e)
+        {
+            tabsPelicula.SelectedTab = tabPeliculaInfo;
+            txtInfoPelGenero.Focus();
+        }
+        private void tsmiAyuda_Click(object sender, EventArgs e)
+        {
+            string pasos = "";
+            int paso = 1;
+            foreach (TabPage tab in new TabPage[] { tabPeliculaBuscar, tabPeliculaInfo, tabPeliculaArchivos, tabPeliculaSubTitulos, tabPeliculaResumen })
+            {
+                pasos += paso++ + ". " + tab.Text + Environment.NewLine;
+            }
+            MessageBox.Show(pasos, appNombre);
+        }
+        private void tsmiAcercaDe_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(appTitulo + Environment.NewLine + appNombre + Environment.NewLine + lblVersion.Text, appNombre);
         }
         #endregion
     }

@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -105,7 +106,7 @@ namespace GeneradorDeContenidosVIdeo
                     // trailer_image.jpg files that packaging copies later.
                     if (infoimagenes.Count(x => x.type == 't') != 1)
                     {
-                        genFunc.DownloadImage("https://image.tmdb.org/t/p/w500" + Ims.backdrops[1].file_path, "trailer_image", "userId");
+                        genFunc.DownloadImage(urlImg + "w500" + Ims.backdrops[1].file_path, "trailer_image", "userId");
                     }
                     else
                     {
@@ -115,12 +116,12 @@ namespace GeneradorDeContenidosVIdeo
                     }
                     progBarProcessAvance(10);
                     if (infoimagenes.Count(x => x.type == 's') != 1)
-                        genFunc.DownloadImage("https://image.tmdb.org/t/p/w185" + Ims.posters[0].file_path, "small_image", "userId");
+                        genFunc.DownloadImage(urlImg + "w185" + Ims.posters[0].file_path, "small_image", "userId");
                     else
                         File.Copy(infoimagenes.Find(x => x.type == 's').ImgPath, rutaOrigen + "small_image.jpg");
 
                     if (infoimagenes.Count(x => x.type == 'p') != 1)
-                        genFunc.DownloadImage("https://image.tmdb.org/t/p/w500" + Ims.posters[0].file_path, "image", "userId");
+                        genFunc.DownloadImage(urlImg + "w500" + Ims.posters[0].file_path, "image", "userId");
                     else
                         File.Copy(infoimagenes.Find(x => x.type == 'p').ImgPath, rutaOrigen + "image.jpg");
                 }
@@ -221,7 +222,7 @@ namespace GeneradorDeContenidosVIdeo
             // -noI, -noD and -noF store inodes, data and fragments uncompressed. -all-root makes
             // root the owner of every file. -noappend replaces an existing .movie instead of
             // adding to it.
-            string movOne = _rutaSquashfs_tools + "mksquashfs " + _rutaDestino + _movId + " " + _rutaFinal + _movId + ".movie -noI -noD -noF -all-root -noappend\"";
+            string movOne = _rutaSquashfs_tools + "mksquashfs " + _rutaDestino + _movId + " " + _rutaFinal + _movId + ".movie -noI -noD -noF -all-root -noappend";
             progBarProcessAvance(30);
             // Windows accepts both '/' and '\\', so the mixed separators below resolve to these
             // same folders.
@@ -241,8 +242,10 @@ namespace GeneradorDeContenidosVIdeo
             DirectoryInfo midirectorio = new DirectoryInfo(_rutaOrigen);
             FileInfo[] listaSubs = midirectorio.GetFiles("*.vtt");
 
+            // Subtitle .vtt files go to the package root, as in CreateStreamMovieWithBat.
             foreach (FileInfo f in listaSubs)
             {
+                f.CopyTo(_rutaDestino + "/" + _movId + "/" + f.Name);
             }
 
             progBarProcessAvance(35);
@@ -273,9 +276,10 @@ namespace GeneradorDeContenidosVIdeo
         #region Crear Stream
         /// <summary>
         /// Same flow as GenerarSinDRM, except the film is turned into an encrypted HLS stream
-        /// before packaging.
+        /// before packaging, or, with conDRM, into an encrypted DASH stream whose keys are
+        /// recorded in rutaFinal.
         /// </summary>
-        private bool GenerarStream(string idReal, string idCompleto, string tieneTrailerYtb, string nombrePelicula, string rutaPelicula, string rutaTrailer)
+        private bool GenerarStream(string idReal, string idCompleto, string tieneTrailerYtb, string nombrePelicula, string rutaPelicula, string rutaTrailer, bool conDRM = false)
         {
             //VARIABLES
             bool filmeGenerado = false;
@@ -356,7 +360,7 @@ namespace GeneradorDeContenidosVIdeo
                     progBarProcessAvance(5);
                     if (infoimagenes.Count(x => x.type == 't') != 1)
                     {
-                        genFunc.DownloadImage("https://image.tmdb.org/t/p/w500" + Ims.backdrops[1].file_path, "trailer_image", "userId");
+                        genFunc.DownloadImage(urlImg + "w500" + Ims.backdrops[1].file_path, "trailer_image", "userId");
                     }
                     else
                     {
@@ -364,12 +368,12 @@ namespace GeneradorDeContenidosVIdeo
                     }
                     progBarProcessAvance(10);
                     if (infoimagenes.Count(x => x.type == 's') != 1)
-                        genFunc.DownloadImage("https://image.tmdb.org/t/p/w185" + Ims.posters[0].file_path, "small_image", "userId");
+                        genFunc.DownloadImage(urlImg + "w185" + Ims.posters[0].file_path, "small_image", "userId");
                     else
                         File.Copy(infoimagenes.Find(x => x.type == 's').ImgPath, rutaOrigen + "small_image.jpg");
 
                     if (infoimagenes.Count(x => x.type == 'p') != 1)
-                        genFunc.DownloadImage("https://image.tmdb.org/t/p/w500" + Ims.posters[0].file_path, "image", "userId");
+                        genFunc.DownloadImage(urlImg + "w500" + Ims.posters[0].file_path, "image", "userId");
                     else
                         File.Copy(infoimagenes.Find(x => x.type == 'p').ImgPath, rutaOrigen + "image.jpg");
                 }
@@ -418,7 +422,16 @@ namespace GeneradorDeContenidosVIdeo
                 progBarProcessAvance(25);
 
                 //INICIANDO PROCESO DE ENCRIPTACION Y ARMADO DE FILME
-                CreateStreamMovieWithBat(rutaOrigen, rutaDestino, rutaFfmpeg, rutaSquashfs_tools, rutaFinal, idCompleto, rutaKeys);
+                if (conDRM)
+                {
+                    CreateDRMMovieWithBat(rutaOrigen, rutaDestino, rutaSquashfs_tools, rutaFinal, idCompleto, keyId, key);
+                    genFunc.CreateMS3File(idCompleto, keyId, key);
+                    genFunc.CreateLOGFile(idCompleto, keyId, key, nombrePelicula);
+                }
+                else
+                {
+                    CreateStreamMovieWithBat(rutaOrigen, rutaDestino, rutaFfmpeg, rutaSquashfs_tools, rutaFinal, idCompleto, rutaKeys);
+                }
                 lblProcStatus(msg_proclimor);
                 progBarProcessAvance(90);
 
@@ -460,7 +473,7 @@ namespace GeneradorDeContenidosVIdeo
             // VOD playlist, movId_video.m3u8, next to them. A 95-minute film gives about 570
             // segments. -y overwrites output from an earlier attempt.
             string ts = _rutaFfmpeg + "ffmpeg -y -i " + _rutaDestino + _movId + "/" + _movId + "_android/" + _movId + "_android.mp4 -hls_time 10 -hls_key_info_file " + _rutaFfmpeg + "enc.key.info -hls_playlist_type vod -hls_segment_filename \"" + _rutaDestino + _movId + "/" + _movId + "_android/video%d.ts\" " + _rutaDestino + _movId + "/" + _movId + "_android/" + _movId + "_video.m3u8";
-            string movOne = _rutaSquashfs_tools + "mksquashfs " + _rutaDestino + _movId + " " + _rutaFinal + _movId + ".movie -noI -noD -noF -all-root -noappend\"";
+            string movOne = _rutaSquashfs_tools + "mksquashfs " + _rutaDestino + _movId + " " + _rutaFinal + _movId + ".movie -noI -noD -noF -all-root -noappend";
             progBarProcessAvance(30);
             if (!Directory.Exists(_rutaDestino + _movId))
             {
@@ -504,6 +517,132 @@ namespace GeneradorDeContenidosVIdeo
             }
             progBarProcessAvance(85);
             executeCommand(movOne);
+        }
+        #endregion
+
+        #region Crear Filme con DRM
+        /// <summary>
+        /// Same flow as GenerarStream; the film is packed as an encrypted DASH stream.
+        /// </summary>
+        private bool GenerarConDRM(string idReal, string idCompleto, string tieneTrailerYtb, string nombrePelicula, string rutaPelicula, string rutaTrailer)
+        {
+            return GenerarStream(idReal, idCompleto, tieneTrailerYtb, nombrePelicula, rutaPelicula, rutaTrailer, true);
+        }
+
+        /// <summary>
+        /// Lays out the same package folder as CreateStreamMovieWithBat. The film is fragmented
+        /// and encrypted with keyId:key into movId_android/output/stream.mpd, then mksquashfs
+        /// turns the folder into rutaFinal + movId + ".movie".
+        /// </summary>
+        private void CreateDRMMovieWithBat(string _rutaOrigen, string _rutaDestino, string _rutaSquashfs_tools, string _rutaFinal, string _movId, string _keyId, string _key)
+        {
+            string mp4 = _rutaDestino + _movId + "/" + _movId + "_android/" + _movId + "_android.mp4";
+            string fragmentado = _rutaOrigen + _movId + "_frag.mp4";
+            string frag = rutaBin + "mp4fragment --fragment-duration " + vars.getFragmentDuration() + " " + mp4 + " " + fragmentado;
+            string dash = rutaPython + " " + rutaUtils + "mp4-dash.py --exec-dir=" + rutaBin + " --marlin --encryption-key=" + _keyId + ":" + _key + " -o " + _rutaDestino + _movId + "/" + _movId + "_android/output " + fragmentado;
+            string movOne = _rutaSquashfs_tools + "mksquashfs " + _rutaDestino + _movId + " " + _rutaFinal + _movId + ".movie -noI -noD -noF -all-root -noappend";
+            progBarProcessAvance(30);
+            Directory.CreateDirectory(_rutaDestino + _movId + "/" + _movId + "_android");
+            Directory.CreateDirectory(_rutaDestino + _movId + "/" + _movId + "_trailer");
+
+            foreach (FileInfo f in new DirectoryInfo(_rutaOrigen).GetFiles("*.vtt"))
+            {
+                f.CopyTo(_rutaDestino + "/" + _movId + "/" + f.Name);
+            }
+
+            progBarProcessAvance(35);
+            foreach (string archivo in new string[] { "image.jpg", "small_image.jpg", "trailer_image.jpg", _movId + ".json" })
+            {
+                File.Copy(_rutaOrigen + archivo, _rutaDestino + _movId + "/" + archivo);
+            }
+            File.Copy(_rutaOrigen + _movId + "_trailer.mp4", _rutaDestino + _movId + "/" + _movId + "_trailer/" + _movId + "_trailer.mp4");
+            progBarProcessAvance(45);
+            File.Copy(_rutaOrigen + _movId + ".mp4", mp4);
+            progBarProcessAvance(50);
+            executeCommand(frag);
+            progBarProcessAvance(60);
+            executeCommand(dash);
+
+            // Only the encrypted stream goes into the package.
+            File.Delete(mp4);
+            progBarProcessAvance(85);
+            executeCommand(movOne);
+        }
+        #endregion
+
+        #region Funciones de generacion
+        private void lblProcStatus(string msg)
+        {
+            lblProcessStatus.BeginInvoke(new System.Action(() => { lblProcessStatus.Text = msg; }));
+        }
+
+        private void progBarProcessAvance(int valor)
+        {
+            progressBarProcess.BeginInvoke(new System.Action(() => { progressBarProcess.Value = valor; }));
+        }
+
+        private void txtPubMessage(string msg)
+        {
+            if (txtPubMSG.InvokeRequired)
+            {
+                txtPubMSG.Invoke(new TextBoxDelegate(txtPubMessage), msg);
+            }
+            else
+            {
+                txtPubMSG.Text = msg;
+            }
+        }
+
+        /// <summary>
+        /// Runs a command line: the first word is the program, the rest its arguments. Waits for
+        /// it to end.
+        /// </summary>
+        private void executeCommand(string comando)
+        {
+            string[] partes = comando.Split(new char[] { ' ' }, 2);
+            Process p = new Process();
+            p.StartInfo = new ProcessStartInfo(partes[0], partes.Length > 1 ? partes[1] : "");
+            p.StartInfo.CreateNoWindow = true;
+            p.StartInfo.UseShellExecute = false;
+            p.Start();
+            p.WaitForExit();
+            p.Close();
+        }
+
+        /// <summary>
+        /// Archivo de identificacion: rutaDestino + movId/movId.id holding the id.
+        /// </summary>
+        private void generarIdMovieFile(string movId)
+        {
+            File.WriteAllText(rutaDestino + movId + "/" + movId + ".id", movId);
+        }
+
+        /// <summary>
+        /// Backdrop for the trailer picture: the second one when there are two or more, else the
+        /// first, else "".
+        /// </summary>
+        private string ValidImgTrailer(Images ims)
+        {
+            if (ims.backdrops.Count >= 2)
+                return ims.backdrops[1].file_path;
+            else if (ims.backdrops.Count == 1)
+                return ims.backdrops[0].file_path;
+            return "";
+        }
+
+        /// <summary>
+        /// Downloads the three pictures into rutaOrigen. With no backdrop the trailer picture is
+        /// the poster with the film's name written on it.
+        /// </summary>
+        private void obteniendoImagenes(string trailerPath, string smallPath, string posterPath, string nombre)
+        {
+            progBarProcessAvance(10);
+            genFunc.DownloadImage(urlImg + "w185" + smallPath, "small_image", "userId");
+            genFunc.DownloadImage(urlImg + "w500" + posterPath, "image", "userId");
+            if (trailerPath == "")
+                genFunc.CreateImage(rutaOrigen + "image.jpg", rutaOrigen + "trailer_image.jpg", nombre);
+            else
+                genFunc.DownloadImage(urlImg + "w500" + trailerPath, "trailer_image", "userId");
         }
         #endregion
 

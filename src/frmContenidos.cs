@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Configuration;
 using System.ComponentModel;
 using System.Diagnostics;
+using System.IO;
 using Newtonsoft.Json;
 using System.Drawing.Text;
 using AxWMPLib;
@@ -55,6 +56,8 @@ namespace GeneradorDeContenidosVIdeo
         private string rutaSquashfs_tools = "";
         private string rutaFfmpeg = "";
         private string rutaFinal = "";
+        private string urlApi = "";
+        private string urlImg = "";
         /// <summary>
         /// These defaults apply only while the language load fails. In that case the user sees
         /// Spanish regardless of selIdioma.
@@ -354,9 +357,10 @@ namespace GeneradorDeContenidosVIdeo
             this.rutaSquashfs_tools = ConfigurationManager.AppSettings["rutaSquashfs_tools"];
             this.rutaFfmpeg = ConfigurationManager.AppSettings["rutaFfmpeg"];
             this.rutaFinal = ConfigurationManager.AppSettings["rutaFinal"];
+            this.urlApi = ConfigurationManager.AppSettings["urlApi"];
+            this.urlImg = ConfigurationManager.AppSettings["urlImg"];
 
-            // The configured title is set here, but when defLan succeeds, defLanForm then replaces
-            // the window caption with the remote Titulo. lblTitulo keeps this value.
+            // The configured title is the window caption and lblTitulo; lan.txt does not change it.
             this.Text = this.appTitulo;
             this.lblTitulo.Text = this.appTitulo;
 
@@ -364,9 +368,7 @@ namespace GeneradorDeContenidosVIdeo
             //Lenguaje
             if (this.Lang.defLan())
             {
-                // Runs only after defLan has stored json_lang, so none of these calls downloads
-                // again. Any of them can still throw on a missing node, because apart from
-                // definirMsgApp they have no try/catch.
+                // Runs only when defLan found lan.txt next to the executable and read its keys.
                 this.Lang.defLanForm(this);
                 this.Lang.defLanMenu(this.menuStripContenidos);
                 this.Lang.defLanMenuItems(this.tsmiArchivo);
@@ -385,8 +387,8 @@ namespace GeneradorDeContenidosVIdeo
                 this.Lang.defLanTabPageSubDGVArchSubtFinal(this.dgvArchSubtFinal);
                 this.Lang.defLanTabPageRes(this.tabPeliculaResumen);
 
-                // definirMsgApp is never called here, so these getters return the empty strings
-                // lang was built with, and every built-in default below is overwritten with "".
+                // Each getter returns the text lan.txt gives for its key, or lang's Spanish
+                // default when the file lacks that key.
                 this.appMsgFaltaPelicula = this.Lang.get_appMsgFaltaPelicula();
                 this.appMsgNoPelicula = this.Lang.get_appMsgNoPelicula();
                 this.appMsgFaltaArchivosSubt = this.Lang.get_appMsgFaltaArchivosSubt();
@@ -439,11 +441,11 @@ namespace GeneradorDeContenidosVIdeo
             // added. Tabs whose ImageIndex points past the list then show no icon.
             try
             {
-                imlIcons.Images.Add(Image.FromFile(Application.StartupPath + "\\icoTab11.png"));
-                imlIcons.Images.Add(Image.FromFile(Application.StartupPath + "\\icoTab12.png"));
-                imlIcons.Images.Add(Image.FromFile(Application.StartupPath + "\\icoTab13.png"));
-                imlIcons.Images.Add(Image.FromFile(Application.StartupPath + "\\icoTab14.png"));
-                imlIcons.Images.Add(Image.FromFile(Application.StartupPath + "\\icoTab15.png"));
+                imlIcons.Images.Add(Image.FromFile(Path.Combine(Application.StartupPath, "icoTab11.png")));
+                imlIcons.Images.Add(Image.FromFile(Path.Combine(Application.StartupPath, "icoTab12.png")));
+                imlIcons.Images.Add(Image.FromFile(Path.Combine(Application.StartupPath, "icoTab13.png")));
+                imlIcons.Images.Add(Image.FromFile(Path.Combine(Application.StartupPath, "icoTab14.png")));
+                imlIcons.Images.Add(Image.FromFile(Path.Combine(Application.StartupPath, "icoTab15.png")));
             }
             catch (Exception ex)
             {
@@ -505,6 +507,25 @@ namespace GeneradorDeContenidosVIdeo
             Debug.WriteLine(LOG_TAG + "Iniciando SUPER aplicacion generadora en: " + Application.StartupPath);
         }
 
+        //Estado del almacenamiento: peliculas generadas en rutaFinal y espacio de su unidad
+        private void statusGeneral()
+        {
+            DirectoryInfo dirFinal = new DirectoryInfo(rutaFinal);
+            FileInfo[] peliculas = dirFinal.GetFiles("*.movie");
+            long total = 0;
+            foreach (FileInfo pelicula in peliculas)
+            {
+                total += pelicula.Length;
+            }
+            DriveInfo unidad = new DriveInfo(Path.GetPathRoot(dirFinal.FullName));
+
+            this.lblPubTotalFiles.Text = peliculas.Length.ToString();
+            this.lblPubTotalSize.Text = Func.FormatBytes(total);
+            this.lblTotalCapacidadUnidad.Text = Func.FormatBytes(unidad.TotalSize);
+            this.lblTotalSizeUnidad.Text = Func.FormatBytes(unidad.AvailableFreeSpace);
+            this.lblPubFinal.Text = rutaFinal;
+        }
+
         //Funcion para general mensaje
         private void MsgContenidos(string tipo, string msg)
         {
@@ -532,7 +553,7 @@ namespace GeneradorDeContenidosVIdeo
         //Funcion para obtener trailers de YT
         private async void PostYouTubeTrailer(int? movieid)
         {
-            string req = "http://api.themoviedb.org/3/movie/" + movieid + "/videos?api_key=YOUR_TMDB_API_KEY";
+            string req = urlApi + "movie/" + movieid + "/videos?api_key=YOUR_TMDB_API_KEY";
             // Runs synchronously on the UI thread before the first await, so the window freezes
             // until the download returns. A null result or null results list throws here.
             videos result = Func._download_serialized_json_data<videos>(req); //Esta operación es bloqueante.

@@ -14,7 +14,7 @@ using GeneradorDeContenidosVIdeo.mov;
 
 namespace GeneradorDeContenidosVIdeo
 {
-    class gen_Funciones
+    partial class gen_Funciones
     {
         Funciones Func = new Funciones();
         static string rutaOrigen = ConfigurationManager.AppSettings["rutaOrigen"];
@@ -23,6 +23,7 @@ namespace GeneradorDeContenidosVIdeo
         static string rutaKeys = ConfigurationManager.AppSettings["rutaKeys"];
         static string rutaYtd = ConfigurationManager.AppSettings["rutaYtd"];
         static string rutaFinal = ConfigurationManager.AppSettings["rutaFinal"];
+        static string urlApi = ConfigurationManager.AppSettings["urlApi"];
         protected static List<string> langvttsNames = new List<string>();
         RandomNumberGenerator r = RandomNumberGenerator.Create();
 
@@ -251,7 +252,7 @@ namespace GeneradorDeContenidosVIdeo
 
         public Images GetMovieImages(string id)
         {
-            var urlGetMovieImages = "https://api.themoviedb.org/3/movie/" + id + "/images?api_key=YOUR_TMDB_API_KEY";
+            var urlGetMovieImages = urlApi + "movie/" + id + "/images?api_key=YOUR_TMDB_API_KEY";
             var allImages = Func._download_serialized_json_data<Images>(urlGetMovieImages);
 
             return allImages;
@@ -387,7 +388,7 @@ namespace GeneradorDeContenidosVIdeo
 
         public string GetYouTubeTrailer(int? movieid)
         {
-            var urlGetMovieVideo = "https://api.themoviedb.org/3/movie/" + movieid + "/videos?api_key=YOUR_TMDB_API_KEY";
+            var urlGetMovieVideo = urlApi + "movie/" + movieid + "/videos?api_key=YOUR_TMDB_API_KEY";
             var obtainVideo = Func._download_serialized_json_data<videos>(urlGetMovieVideo);
             // Returns a message rather than a URL when there are no videos. It only uses the first
             // result and does not check its site or type. A failed download leaves results null

@@ -11,7 +11,7 @@ namespace GeneradorDeContenidosVIdeo.cls {
     /// defLan* method reads nodes by child position, so the order of elements in the XML must match
     /// the index each method uses.
     /// </summary>
-    class lang
+    class langXml
     {
         /// <summary>
         /// Used only for _download_txt, which fetches lang.xml again whenever json_lang is still
