@@ -1,0 +1,198 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Linq;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using GeneradorDeContenidosVIdeo;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GeneradorDeContenidosVIdeo.Tests
+{
+    /// <summary>
+    /// The program's settings for the tests: the work folders in a temporary folder, the tools of
+    /// the checkout, and the TMDb replacement started on a free loopback port with 2 results a page.
+    /// Set before the program reads any of them.
+    /// </summary>
+    static class Entorno
+    {
+        public static readonly string Raiz;
+        public static readonly string Trabajo;
+        static readonly string Salida = Path.GetDirectoryName(new Uri(typeof(Entorno).Assembly.CodeBase).LocalPath);
+
+        static Entorno()
+        {
+            Raiz = Salida;
+            while (!File.Exists(Path.Combine(Raiz, "GeneradorDeContenidosVIdeo.slnx")))
+                Raiz = Path.GetDirectoryName(Raiz.TrimEnd('/'));
+            Directory.SetCurrentDirectory(Raiz);
+            Trabajo = Path.Combine(Path.GetTempPath(), "generador-tests-" + Process.GetCurrentProcess().Id) + "/";
+
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int puerto = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            var tmdb = Process.Start(new ProcessStartInfo("mono", Path.Combine(Salida, "TmdbServer.exe") + " " + puerto + " 2")
+            { UseShellExecute = false, RedirectStandardOutput = true });
+            tmdb.StandardOutput.ReadLine();
+            // The program reads lan.txt and its pictures next to the running executable, which
+            // under the test runner is the test host; they are put there for the run.
+            var copiados = new System.Collections.Generic.List<string>();
+            foreach (string dato in Directory.GetFiles(Salida, "*.png").Concat(new[] { Path.Combine(Salida, "lan.txt") }))
+            {
+                string destino = Path.Combine(Application.StartupPath, Path.GetFileName(dato));
+                if (File.Exists(destino)) continue;
+                File.Copy(dato, destino);
+                copiados.Add(destino);
+            }
+            AppDomain.CurrentDomain.ProcessExit += (s, e) =>
+            {
+                tmdb.Kill();
+                Directory.Delete(Trabajo, true);
+                copiados.ForEach(File.Delete);
+            };
+
+            var ajustes = new Dictionary<string, string>();
+            ajustes["Titulo"] = "Generador de pruebas";
+            ajustes["Nombre"] = "Movies creator";
+            ajustes["rutaPython"] = "/usr/bin/python3";
+            foreach (string carpeta in new[] { "rutaOrigen", "rutaDestino", "rutaKeys", "rutaFinal" })
+            {
+                ajustes[carpeta] = Trabajo + carpeta + "/";
+                Directory.CreateDirectory(ajustes[carpeta]);
+            }
+            ajustes["rutaStuff"] = Raiz + "/src/stuff/";
+            ajustes["rutaBin"] = Raiz + "/stubs/bento4/";
+            ajustes["rutaUtils"] = Raiz + "/stubs/bento4/";
+            ajustes["rutaSquashfs_tools"] = "/usr/bin/";
+            ajustes["rutaFfmpeg"] = Raiz + "/src/ffmpeg/";
+            ajustes["rutaYtd"] = Raiz + "/stubs/";
+            ajustes["urlApi"] = "http://127.0.0.1:" + puerto + "/3/";
+            ajustes["urlImg"] = "http://127.0.0.1:" + puerto + "/t/p/";
+
+            // The test host reads its configuration file: the settings are written there.
+            string archivo = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            var config = new XElement("configuration", new XElement("appSettings",
+                ajustes.Select(a => new XElement("add", new XAttribute("key", a.Key), new XAttribute("value", a.Value)))));
+            config.Save(archivo);
+            // Mono's RefreshSection does not read the file again: its cached configuration is dropped.
+            object sistema = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            sistema.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(sistema, null);
+        }
+
+        public static string Ajuste(string clave) { return ConfigurationManager.AppSettings[clave]; }
+
+        /// <summary>A file of the given size in the temporary folder.</summary>
+        public static string Archivo(string nombre, long bytes)
+        {
+            string ruta = Trabajo + nombre;
+            using (var f = File.Create(ruta)) f.SetLength(bytes);
+            return ruta;
+        }
+    }
+
+    /// <summary>
+    /// The program's window on its own UI thread, as Program.Main runs it, with what a test needs
+    /// to act on it: its private members, its message boxes and its file dialogs.
+    /// </summary>
+    sealed class Ventana : IDisposable
+    {
+        public frmContenidos Form;
+        private readonly Thread hilo;
+        private const BindingFlags Privado = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        public Ventana()
+        {
+            Entorno.Ajuste("rutaFinal");
+            var cargada = new ManualResetEvent(false);
+            hilo = new Thread(() =>
+            {
+                Form = new frmContenidos();
+                Form.Shown += (s, e) => cargada.Set();
+                Application.Run(Form);
+            });
+            hilo.SetApartmentState(ApartmentState.STA);
+            hilo.IsBackground = true;
+            hilo.Start();
+            Assert.True(cargada.WaitOne(60000), "the window did not open");
+            Get<System.Collections.Generic.List<string>>("langvttsNames").Clear();
+        }
+
+        public T Get<T>(string nombre) { return (T)En(() => typeof(frmContenidos).GetField(nombre, Privado).GetValue(Form)); }
+        public void Set(string nombre, object valor) { En(() => typeof(frmContenidos).GetField(nombre, Privado).SetValue(Form, valor)); }
+        public T Control<T>(string nombre) { return Get<T>(nombre); }
+        public string Texto(string control) { return En(() => Get<Control>(control).Text); }
+
+        public object Llamar(string metodo, params object[] args)
+        {
+            return En(() => typeof(frmContenidos).GetMethod(metodo, Privado).Invoke(Form, args));
+        }
+
+        /// <summary>Raises a handler without waiting for it, for handlers that open a modal box.</summary>
+        public void Lanzar(string metodo, params object[] args)
+        {
+            Form.BeginInvoke((Action)(() => typeof(frmContenidos).GetMethod(metodo, Privado).Invoke(Form, args)));
+        }
+
+        public void Click(string handler) { Llamar(handler, Form, EventArgs.Empty); }
+
+        public T En<T>(Func<T> f) { return (T)Form.Invoke(f); }
+        public void En(Action a) { Form.Invoke(a); }
+
+        public static void Esperar(Func<bool> condicion, int ms = 60000)
+        {
+            var reloj = Stopwatch.StartNew();
+            while (!condicion())
+            {
+                Assert.True(reloj.ElapsedMilliseconds < ms, "timed out waiting");
+                Thread.Sleep(50);
+            }
+        }
+
+        static Form Abierto(string tipo)
+        {
+            return Application.OpenForms.Cast<Form>().ToArray().FirstOrDefault(f => f.GetType().FullName.Contains(tipo) && f.Visible);
+        }
+
+        /// <summary>Waits for a message box, answers it and returns its text.</summary>
+        public static string Mensaje(DialogResult respuesta = DialogResult.OK, int ms = 60000)
+        {
+            Form caja = null;
+            Esperar(() => (caja = Abierto("MessageBoxForm")) != null, ms);
+            string texto = (string)caja.GetType().GetField("msgbox_text", Privado).GetValue(caja);
+            caja.BeginInvoke((Action)(() => caja.DialogResult = respuesta));
+            Esperar(() => !caja.Visible);
+            return texto;
+        }
+
+        public static bool HayMensaje() { return Abierto("MessageBoxForm") != null; }
+
+        /// <summary>Picks a file in the open file dialog that the handler shows.</summary>
+        public void Elegir(string dialogo, string handler, string ruta)
+        {
+            var ofd = Get<FileDialog>(dialogo);
+            Lanzar(handler, Form, EventArgs.Empty);
+            Esperar(() => Abierto("DialogForm") != null);
+            En(() =>
+            {
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Privado).GetValue(ofd)).Text = ruta;
+                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Privado).Invoke(ofd, new object[] { null, EventArgs.Empty });
+            });
+            Esperar(() => Abierto("DialogForm") == null);
+        }
+
+        public void Dispose()
+        {
+            Form.BeginInvoke((Action)(() => Form.Dispose()));
+            hilo.Join(30000);
+        }
+    }
+}
