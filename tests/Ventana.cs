@@ -8,6 +8,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 using GeneradorDeContenidosVIdeo;
@@ -76,7 +77,7 @@ namespace GeneradorDeContenidosVIdeo.Tests
             ajustes["rutaFfmpeg"] = Raiz + "/src/ffmpeg/";
             ajustes["rutaYtd"] = Raiz + "/stubs/";
             ajustes["urlApi"] = "http://127.0.0.1:" + puerto + "/3/";
-            ajustes["urlImg"] = "http://127.0.0.1:" + puerto + "/t/p/";
+            ajustes["urlImg"] = "http://localhost:" + puerto + "/t/p/";
 
             // The test host reads its configuration file: the settings are written there.
             string archivo = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
@@ -100,28 +101,45 @@ namespace GeneradorDeContenidosVIdeo.Tests
     }
 
     /// <summary>
-    /// The program's window on its own UI thread, as Program.Main runs it, with what a test needs
+    /// The program's window on a UI thread, as Program.Main shows it, with what a test needs
     /// to act on it: its private members, its message boxes and its file dialogs.
     /// </summary>
     sealed class Ventana : IDisposable
     {
         public frmContenidos Form;
-        private readonly Thread hilo;
         private const BindingFlags Privado = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        /// <summary>
+        /// One UI thread for the whole run: Mono posts every WinForms synchronization context
+        /// callback (PictureBox.LoadAsync, WebClient events) to the first UI thread it saw.
+        /// </summary>
+        private static Control hiloUI;
 
         public Ventana()
         {
             Entorno.Ajuste("rutaFinal");
+            if (hiloUI == null)
+            {
+                var listo = new ManualResetEvent(false);
+                var hilo = new Thread(() =>
+                {
+                    hiloUI = new Control();
+                    hiloUI.CreateControl();
+                    listo.Set();
+                    Application.Run();
+                });
+                hilo.SetApartmentState(ApartmentState.STA);
+                hilo.IsBackground = true;
+                hilo.Start();
+                listo.WaitOne();
+            }
             var cargada = new ManualResetEvent(false);
-            hilo = new Thread(() =>
+            hiloUI.Invoke((Action)(() =>
             {
                 Form = new frmContenidos();
                 Form.Shown += (s, e) => cargada.Set();
-                Application.Run(Form);
-            });
-            hilo.SetApartmentState(ApartmentState.STA);
-            hilo.IsBackground = true;
-            hilo.Start();
+                Form.Show();
+            }));
             Assert.True(cargada.WaitOne(60000), "the window did not open");
             Get<System.Collections.Generic.List<string>>("langvttsNames").Clear();
         }
@@ -147,12 +165,12 @@ namespace GeneradorDeContenidosVIdeo.Tests
         public T En<T>(Func<T> f) { return (T)Form.Invoke(f); }
         public void En(Action a) { Form.Invoke(a); }
 
-        public static void Esperar(Func<bool> condicion, int ms = 60000)
+        public static void Esperar(Func<bool> condicion, int ms = 60000, [CallerFilePath] string archivo = "", [CallerLineNumber] int linea = 0)
         {
             var reloj = Stopwatch.StartNew();
             while (!condicion())
             {
-                Assert.True(reloj.ElapsedMilliseconds < ms, "timed out waiting");
+                Assert.True(reloj.ElapsedMilliseconds < ms, "timed out waiting at " + Path.GetFileName(archivo) + ":" + linea);
                 Thread.Sleep(50);
             }
         }
@@ -191,8 +209,7 @@ namespace GeneradorDeContenidosVIdeo.Tests
 
         public void Dispose()
         {
-            Form.BeginInvoke((Action)(() => Form.Dispose()));
-            hilo.Join(30000);
+            hiloUI.Invoke((Action)(() => Form.Dispose()));
         }
     }
 }

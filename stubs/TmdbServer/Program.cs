@@ -1,5 +1,6 @@
 // Replacement for the movie database (TMDb) API and its image server, which cannot be reached
-// here. It answers, on http://127.0.0.1:<port>/, the calls the program makes, computed from the
+// here. It answers, on http://127.0.0.1:<port>/ and http://localhost:<port>/ (the API and the
+// image server are two hosts, as on the real service), the calls the program makes, computed from the
 // made-up films in films.json beside it:
 //   /3/search/movie?query=&page=     title search (case-insensitive), pageSize results a page
 //   /3/movie/{id}?language=          details, with the title and overview of that language
@@ -28,14 +29,22 @@ namespace TmdbServer
             if (args.Length > 1) pageSize = int.Parse(args[1]);
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + args[0] + "/");
+            listener.Prefixes.Add("http://localhost:" + args[0] + "/");
             listener.Start();
             Console.WriteLine("TMDb replacement on http://127.0.0.1:" + args[0] + "/");
             while (true)
             {
                 HttpListenerContext context = listener.GetContext();
-                try { Answer(context); }
-                catch (Exception ex) { Console.Error.WriteLine(ex); }
-                finally { context.Response.Close(); }
+                try
+                {
+                    Answer(context);
+                    context.Response.Close();
+                }
+                catch (Exception ex)
+                {
+                    // A client that went away leaves nothing to answer.
+                    Console.Error.WriteLine(ex.Message);
+                }
             }
         }
 
