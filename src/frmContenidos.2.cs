@@ -1040,8 +1040,8 @@ namespace GeneradorDeContenidosVIdeo
             strArchSubtSelRuta = "";
             foreach (DataGridViewRow fila in dgvArchSubtOriginal.SelectedRows)
             {
-                strArchSubtSelArchivo = fila.Cells[0].Value.ToString();
-                strArchSubtSelRuta = fila.Cells[1].Value.ToString();
+                strArchSubtSelArchivo = Convert.ToString(fila.Cells[0].Value);
+                strArchSubtSelRuta = Convert.ToString(fila.Cells[1].Value);
             }
         }
         private void selArchSubtIdioma_SelectedIndexChanged(object sender, EventArgs e)
@@ -1083,8 +1083,8 @@ namespace GeneradorDeContenidosVIdeo
             strArchSubtSelFinalIdioma = "";
             foreach (DataGridViewRow fila in dgvArchSubtFinal.SelectedRows)
             {
-                strArchSubtSelFinalRuta = fila.Cells[0].Value.ToString();
-                strArchSubtSelFinalIdioma = fila.Cells[1].Value.ToString();
+                strArchSubtSelFinalRuta = Convert.ToString(fila.Cells[0].Value);
+                strArchSubtSelFinalIdioma = Convert.ToString(fila.Cells[1].Value);
             }
         }
         private void btnArchSubtQuitar_Click(object sender, EventArgs e)

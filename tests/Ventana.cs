@@ -186,26 +186,19 @@ namespace GeneradorDeContenidosVIdeo.Tests
             Form caja = null;
             Esperar(() => (caja = Abierto("MessageBoxForm")) != null, ms);
             string texto = (string)caja.GetType().GetField("msgbox_text", Privado).GetValue(caja);
-            caja.BeginInvoke((Action)(() => caja.DialogResult = respuesta));
-            Esperar(() => !caja.Visible);
+            // Its own button: a box shown off the UI thread may miss a first answer.
+            MethodInfo boton = caja.GetType().GetMethod(respuesta == DialogResult.OK ? "OkClick" : respuesta + "Click", Privado);
+            var reloj = Stopwatch.StartNew();
+            while (Application.OpenForms.Cast<Form>().ToArray().Contains(caja))
+            {
+                Assert.True(reloj.ElapsedMilliseconds < ms, "the message box did not close: " + texto);
+                caja.BeginInvoke((Action)(() => boton.Invoke(caja, new object[] { caja, EventArgs.Empty })));
+                Thread.Sleep(500);
+            }
             return texto;
         }
 
         public static bool HayMensaje() { return Abierto("MessageBoxForm") != null; }
-
-        /// <summary>Picks a file in the open file dialog that the handler shows.</summary>
-        public void Elegir(string dialogo, string handler, string ruta)
-        {
-            var ofd = Get<FileDialog>(dialogo);
-            Lanzar(handler, Form, EventArgs.Empty);
-            Esperar(() => Abierto("DialogForm") != null);
-            En(() =>
-            {
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Privado).GetValue(ofd)).Text = ruta;
-                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Privado).Invoke(ofd, new object[] { null, EventArgs.Empty });
-            });
-            Esperar(() => Abierto("DialogForm") == null);
-        }
 
         public void Dispose()
         {
