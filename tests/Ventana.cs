@@ -50,9 +50,8 @@ namespace GeneradorDeContenidosVIdeo.Tests
             foreach (string dato in Directory.GetFiles(Salida, "*.png").Concat(new[] { Path.Combine(Salida, "lan.txt") }))
             {
                 string destino = Path.Combine(Application.StartupPath, Path.GetFileName(dato));
-                if (File.Exists(destino)) continue;
-                File.Copy(dato, destino);
-                copiados.Add(destino);
+                if (!File.Exists(destino)) copiados.Add(destino);
+                File.Copy(dato, destino, true);
             }
             AppDomain.CurrentDomain.ProcessExit += (s, e) =>
             {
