@@ -57,12 +57,10 @@ namespace GeneradorDeContenidosVIdeo.Tests
         internal static void AgregarSubtitulo(Ventana v, string ruta, string idioma)
         {
             v.En(() => v.Get<TabControl>("tabsPelicula").SelectedTab = v.Get<TabPage>("tabPeliculaSubTitulos"));
+            v.Elegir("ofdArchSubtBuscarIdioma", "btnArchSubtCargar_Click", ruta);
             v.En(() =>
             {
-                // The row btnArchSubtCargar_Click adds for the chosen file: Mono's modal file
-                // dialog does not answer a test, so the file is put where the dialog puts it.
                 var grid = v.Get<DataGridView>("dgvArchSubtOriginal");
-                grid.Rows.Add(Path.GetFileName(ruta), ruta);
                 grid.ClearSelection();
                 grid.Rows[grid.Rows.Count - 1].Selected = true;
                 v.Get<ComboBox>("selArchSubtIdioma").SelectedValue = idioma;
@@ -135,7 +133,7 @@ namespace GeneradorDeContenidosVIdeo.Tests
             {
                 BusquedaTests.Elegir(v, "faro del", 1, 5501);
                 v.Click("rbInfoPelSinDRM_Click");
-                v.Set("ArchVidRutaPelicula", Video("sur.mp4"));
+                v.Elegir("ofdArchVidBuscarPelicula", "btnArchVidPeliculaCargar_Click", Video("sur.mp4"));
                 AgregarSubtitulo(v, Subtitulo("sur_es.vtt"), "es-ES");
 
                 string fin = Generar(v);
@@ -162,9 +160,9 @@ namespace GeneradorDeContenidosVIdeo.Tests
                 BusquedaTests.Elegir(v, "perdido", 1, 6032);
                 v.Click("rbInfoPelStreaming_Click");
                 v.En(() => v.Get<CheckBox>("chkInfoPelSubirImg").Checked = true);
-                v.Set("InfoPelRutaImgPortada", Video("portada.jpg", "400x600"));
-                v.Set("InfoPelRutaImgSmallImg", Video("chica.jpg", "100x150"));
-                v.Set("ArchVidRutaPelicula", Video("perdido.mp4"));
+                v.Elegir("ofdInfoPelBuscarImgPortada", "btnInfoPelImgCargarPortada_Click", Video("portada.jpg", "400x600"));
+                v.Elegir("ofdInfoPelBuscarImgSmallImg", "btnInfoPelImgCargarSmallImg_Click", Video("chica.jpg", "100x150"));
+                v.Elegir("ofdArchVidBuscarPelicula", "btnArchVidPeliculaCargar_Click", Video("perdido.mp4"));
                 AgregarSubtitulo(v, Subtitulo("perdido_es.vtt"), "es-ES");
 
                 Generar(v);
@@ -195,8 +193,8 @@ namespace GeneradorDeContenidosVIdeo.Tests
             {
                 BusquedaTests.Elegir(v, "noche", 1, 189);
                 v.Click("rbInfoPelConDRM_Click");
-                v.Set("ArchVidRutaPelicula", Video("noche.mp4"));
-                v.Set("ArchVidRutaTrailer", Video("noche_trailer.mp4"));
+                v.Elegir("ofdArchVidBuscarPelicula", "btnArchVidPeliculaCargar_Click", Video("noche.mp4"));
+                v.Elegir("ofdArchVidBuscarTrailer", "btnArchVidTrailerCargar_Click", Video("noche_trailer.mp4"));
                 AgregarSubtitulo(v, Subtitulo("noche_es.vtt"), "es-ES");
 
                 Generar(v);

@@ -35,6 +35,8 @@ namespace GeneradorDeContenidosVIdeo.Tests
             while (!File.Exists(Path.Combine(Raiz, "GeneradorDeContenidosVIdeo.slnx")))
                 Raiz = Path.GetDirectoryName(Raiz.TrimEnd('/'));
             Directory.SetCurrentDirectory(Raiz);
+            // Mono's file dialog opens in the desktop folder and fails when it is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             Trabajo = Path.Combine(Path.GetTempPath(), "generador-tests-" + Process.GetCurrentProcess().Id) + "/";
 
             var listener = new TcpListener(IPAddress.Loopback, 0);
@@ -154,9 +156,9 @@ namespace GeneradorDeContenidosVIdeo.Tests
         }
 
         /// <summary>Raises a handler without waiting for it, for handlers that open a modal box.</summary>
-        public void Lanzar(string metodo, params object[] args)
+        public IAsyncResult Lanzar(string metodo, params object[] args)
         {
-            Form.BeginInvoke((Action)(() => typeof(frmContenidos).GetMethod(metodo, Privado).Invoke(Form, args)));
+            return Form.BeginInvoke((Action)(() => typeof(frmContenidos).GetMethod(metodo, Privado).Invoke(Form, args)));
         }
 
         public void Click(string handler) { Llamar(handler, Form, EventArgs.Empty); }
@@ -198,6 +200,24 @@ namespace GeneradorDeContenidosVIdeo.Tests
         }
 
         public static bool HayMensaje() { return Abierto("MessageBoxForm") != null; }
+
+        /// <summary>Picks a file in the file dialog that the handler opens, as the user types it.</summary>
+        public void Elegir(string dialogo, string handler, string ruta)
+        {
+            var ofd = Get<FileDialog>(dialogo);
+            ofd.InitialDirectory = Path.GetDirectoryName(ruta);
+            IAsyncResult clic = Lanzar(handler, Form, EventArgs.Empty);
+            Form ventana = null;
+            Esperar(() => (ventana = Abierto("DialogForm")) != null);
+            Thread.Sleep(500);
+            ventana.BeginInvoke((Action)(() =>
+            {
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Privado).GetValue(ofd)).Text = ruta;
+                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Privado).Invoke(ofd, new object[] { null, EventArgs.Empty });
+            }));
+            // The handler goes on after the dialog: done, or showing a message.
+            Esperar(() => clic.IsCompleted || HayMensaje());
+        }
 
         public void Dispose()
         {
