@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using AxWMPLib;
 using Xunit;
@@ -26,6 +27,71 @@ namespace GeneradorDeContenidosVIdeo.Tests
                     Assert.Equal(formato[1], v.Get<string>("formatoSalida"));
                     Assert.Equal(v.Get<string>(formato[2]), v.Texto("lblResPelFormatoSalida"));
                 }
+            }
+        }
+
+        [Fact]
+        public void LaPeliculaYElTrailerSeTomanDentroDeLosLimitesYSeRechazanFuera()
+        {
+            using (var v = new Ventana())
+            {
+                string pelicula = Entorno.Archivo("limites.mp4", 3 * 1024 * 1024 / 2);
+                v.Elegir("ofdArchVidBuscarPelicula", "btnArchVidPeliculaCargar_Click", pelicula);
+                Assert.Equal(v.Get<string>("appMsgCompletarDatosSizePel").Replace("__TAM", (1.5).ToString("0.00")), Ventana.Mensaje());
+                Assert.Equal("", v.Get<string>("ArchVidRutaPelicula"));
+                v.Elegir("ofdArchVidBuscarTrailer", "btnArchVidTrailerCargar_Click", pelicula);
+                Assert.Equal(v.Get<string>("appMsgCompletarDatosSizeTra").Replace("__TAM", (1.5).ToString("0.00")), Ventana.Mensaje());
+                Assert.Equal("", v.Get<string>("ArchVidRutaTrailer"));
+                try
+                {
+                    GenerarTests.Limite("setMBsPeliculaMin", 1);
+                    GenerarTests.Limite("setMBsTrailerMin", 1);
+                    v.Elegir("ofdArchVidBuscarPelicula", "btnArchVidPeliculaCargar_Click", pelicula);
+                    Assert.Equal(pelicula, v.Get<string>("ArchVidRutaPelicula"));
+                    Assert.Equal(pelicula, v.Texto("lblArchVidRutaPelicula"));
+                    v.Elegir("ofdArchVidBuscarTrailer", "btnArchVidTrailerCargar_Click", pelicula);
+                    Assert.Equal(new[] { pelicula, pelicula, pelicula }, new[] { v.Get<string>("ArchVidRutaTrailer"), v.Texto("lblArchVidRutaTrailer"), v.Texto("lblResPelRutaTrailer") });
+                }
+                finally
+                {
+                    GenerarTests.Limite("setMBsPeliculaMin", 143);
+                    GenerarTests.Limite("setMBsTrailerMin", 15);
+                }
+
+                var player = v.Get<AxWindowsMediaPlayer>("wmpArchVidPeliculaPlayer");
+                v.Click("btnArchVidPeliculaReproducir_Click");
+                Assert.Equal(new[] { pelicula, "Playing" }, v.En(() => new[] { player.URL, player.status }));
+                v.Click("btnArchVidPeliculaPausa_Click");
+                Assert.Equal("Paused", v.En(() => player.status));
+                v.Click("btnArchVidPeliculaParar_Click");
+                Assert.Equal("Stopped", v.En(() => player.status));
+                v.Click("btnArchVidPeliculaLimpiar_Click");
+                Assert.Equal(new[] { "", "", "" }, new[] { v.Get<string>("ArchVidRutaPelicula"), v.Texto("lblArchVidRutaPelicula"), v.En(() => player.URL) });
+            }
+        }
+
+        [Fact]
+        public void LasImagenesPropiasAceptanSoloJpg()
+        {
+            using (var v = new Ventana())
+            {
+                v.En(() => v.Get<TabControl>("tabsPelicula").SelectedTab = v.Get<TabPage>("tabPeliculaInfo"));
+                Assert.False(v.En(() => v.Get<Panel>("panelInfoPelImgsUsr").Visible));
+                v.En(() => v.Get<CheckBox>("chkInfoPelSubirImg").Checked = true);
+                Assert.True(v.En(() => v.Get<Panel>("panelInfoPelImgsUsr").Visible));
+                Assert.False(v.En(() => v.Get<Panel>("panelInfoPelImgsPel").Visible));
+
+                string png = Entorno.Trabajo + "portada.png";
+                File.Copy(Path.Combine(Entorno.Raiz, "src", "bgP.png"), png, true);
+                v.Elegir("ofdInfoPelBuscarImgPortada", "btnInfoPelImgCargarPortada_Click", png);
+                Assert.Equal(v.Get<string>("appMsgImgInvalido"), Ventana.Mensaje());
+                Assert.Equal("", v.Get<string>("InfoPelRutaImgPortada"));
+
+                string jpg = GenerarTests.Video("propia.jpg", "300x450");
+                v.Elegir("ofdInfoPelBuscarImgPortada", "btnInfoPelImgCargarPortada_Click", jpg);
+                Assert.Equal(jpg, v.Get<string>("InfoPelRutaImgPortada"));
+                Assert.Equal(300, v.En(() => v.Get<PictureBox>("pbInfoPelPortada").Image.Width));
+                Assert.Equal(300, v.En(() => v.Get<PictureBox>("pbResPelValPortada").Image.Width));
             }
         }
 
@@ -67,8 +133,9 @@ namespace GeneradorDeContenidosVIdeo.Tests
                 v.Lanzar("btnArchSubtAgregar_Click", v.Form, EventArgs.Empty);
                 Assert.Equal(v.Get<string>("appMsgFaltaArchivosSubt"), Ventana.Mensaje());
 
-                // The row btnArchSubtCargar_Click adds for a chosen file.
-                v.En(() => { original.Rows.Add("ingles.vtt", "/subs/ingles.vtt"); original.ClearSelection(); });
+                string ingles = GenerarTests.Subtitulo("ingles.vtt");
+                v.Elegir("ofdArchSubtBuscarIdioma", "btnArchSubtCargar_Click", ingles);
+                v.En(() => original.ClearSelection());
                 v.Lanzar("btnArchSubtAgregar_Click", v.Form, EventArgs.Empty);
                 Assert.Equal(v.Get<string>("appMsgFaltaSelArchivosSubt"), Ventana.Mensaje());
 
@@ -78,7 +145,7 @@ namespace GeneradorDeContenidosVIdeo.Tests
 
                 v.En(() => v.Get<ComboBox>("selArchSubtIdioma").SelectedValue = "en-EN");
                 v.Click("btnArchSubtAgregar_Click");
-                Assert.Equal(new object[] { "/subs/ingles.vtt", "en-EN", "ingles.vtt", "en.vtt" }, v.En(() => new[] {
+                Assert.Equal(new object[] { ingles, "en-EN", "ingles.vtt", "en.vtt" }, v.En(() => new[] {
                     final.Rows[0].Cells[0].Value, final.Rows[0].Cells[1].Value, final.Rows[0].Cells[2].Value, final.Rows[0].Cells[3].Value }));
                 Assert.Equal(new[] { "en" }, langs);
 
