@@ -1211,9 +1211,13 @@ namespace GeneradorDeContenidosVIdeo
         }
         #endregion
         #region Menus
+        /// <summary>
+        /// Abre rutaFinal en el explorador de archivos del sistema: explorer en Windows, xdg-open en
+        /// los demas.
+        /// </summary>
         private void pbOpenExplorer_Click(object sender, EventArgs e)
         {
-            Process.Start(rutaFinal);
+            Process.Start(Environment.OSVersion.Platform == PlatformID.Win32NT ? "explorer.exe" : "xdg-open", rutaFinal);
         }
         private void tsmiNuevo_Click(object sender, EventArgs e)
         {

@@ -96,6 +96,26 @@ namespace GeneradorDeContenidosVIdeo.Tests
         }
 
         [Fact]
+        public void AbrirMuestraLaCarpetaFinalEnElExploradorDeArchivos()
+        {
+            // xdg-open hands a folder to $BROWSER when no desktop is running: here a script that
+            // notes what it was asked to open.
+            string abierto = Entorno.Trabajo + "abierto.txt";
+            string explorador = Entorno.Trabajo + "explorador.sh";
+            File.WriteAllText(explorador, "#!/bin/sh\necho \"$1\" >> " + abierto + "\n");
+            GenerarTests.Ejecutar("chmod", "+x " + explorador);
+            Environment.SetEnvironmentVariable("BROWSER", explorador);
+            using (var v = new Ventana())
+            {
+                v.Click("pbOpenExplorer_Click");
+                Ventana.Esperar(() => File.Exists(abierto));
+                v.Click("tsmiAbrir_Click");
+                Ventana.Esperar(() => File.ReadAllLines(abierto).Length == 2);
+                Assert.Equal(new[] { Entorno.Ajuste("rutaFinal"), Entorno.Ajuste("rutaFinal") }, File.ReadAllLines(abierto));
+            }
+        }
+
+        [Fact]
         public void ElTrailerSeReproducePausaDetieneYLimpia()
         {
             using (var v = new Ventana())
