@@ -20,8 +20,8 @@ namespace GeneradorDeContenidosVIdeo
         private static AutoResetEvent resetEvent = new AutoResetEvent(false);
         private delegate void TextBoxDelegate(string message);
         /// <summary>
-        /// Two-letter prefixes of the .vtt files found in the source folder, filled in per movie;
-        /// gen_Funciones keeps its own separate list with the same name.
+        /// Two-letter prefixes of the subtitles added on the subtitles tab, which become the JSON's
+        /// subs; gen_Funciones keeps its own separate list with the same name.
         /// </summary>
         protected static List<string> langvttsNames = new List<string>();
 
