@@ -147,7 +147,6 @@ namespace GeneradorDeContenidosVIdeo.Tests
 
         public T Get<T>(string nombre) { return (T)En(() => typeof(frmContenidos).GetField(nombre, Privado).GetValue(Form)); }
         public void Set(string nombre, object valor) { En(() => typeof(frmContenidos).GetField(nombre, Privado).SetValue(Form, valor)); }
-        public T Control<T>(string nombre) { return Get<T>(nombre); }
         public string Texto(string control) { return En(() => Get<Control>(control).Text); }
 
         public object Llamar(string metodo, params object[] args)
