@@ -1032,6 +1032,7 @@ namespace GeneradorDeContenidosVIdeo
             if (ofdArchSubtBuscarIdioma.ShowDialog() == DialogResult.OK)
             {
                 dgvArchSubtOriginal.Rows.Add(Path.GetFileName(ofdArchSubtBuscarIdioma.FileName), ofdArchSubtBuscarIdioma.FileName);
+                dgvArchSubtOriginal_SelectionChanged(sender, e);
             }
         }
         private void dgvArchSubtOriginal_SelectionChanged(object sender, EventArgs e)
@@ -1074,6 +1075,7 @@ namespace GeneradorDeContenidosVIdeo
             {
                 string letras = IdiomaSubt.Substring(0, 2);
                 dgvArchSubtFinal.Rows.Add(strArchSubtSelRuta, IdiomaSubt, strArchSubtSelArchivo, letras + ".vtt");
+                dgvArchSubtFinal_SelectionChanged(sender, e);
                 langvttsNames.Add(letras);
             }
         }

@@ -58,13 +58,7 @@ namespace GeneradorDeContenidosVIdeo.Tests
         {
             v.En(() => v.Get<TabControl>("tabsPelicula").SelectedTab = v.Get<TabPage>("tabPeliculaSubTitulos"));
             v.Elegir("ofdArchSubtBuscarIdioma", "btnArchSubtCargar_Click", ruta);
-            v.En(() =>
-            {
-                var grid = v.Get<DataGridView>("dgvArchSubtOriginal");
-                grid.ClearSelection();
-                grid.Rows[grid.Rows.Count - 1].Selected = true;
-                v.Get<ComboBox>("selArchSubtIdioma").SelectedValue = idioma;
-            });
+            v.En(() => v.Get<ComboBox>("selArchSubtIdioma").SelectedValue = idioma);
             v.Click("btnArchSubtAgregar_Click");
         }
 

@@ -153,13 +153,9 @@ namespace GeneradorDeContenidosVIdeo.Tests
                 v.Lanzar("btnArchSubtAgregar_Click", v.Form, EventArgs.Empty);
                 Assert.Equal(v.Get<string>("appMsgFaltaArchivosSubt"), Ventana.Mensaje());
 
+                // One file loaded, added with a language and removed, the selection as the grid leaves it.
                 string ingles = GenerarTests.Subtitulo("ingles.vtt");
                 v.Elegir("ofdArchSubtBuscarIdioma", "btnArchSubtCargar_Click", ingles);
-                v.En(() => original.ClearSelection());
-                v.Lanzar("btnArchSubtAgregar_Click", v.Form, EventArgs.Empty);
-                Assert.Equal(v.Get<string>("appMsgFaltaSelArchivosSubt"), Ventana.Mensaje());
-
-                v.En(() => original.Rows[0].Selected = true);
                 v.Lanzar("btnArchSubtAgregar_Click", v.Form, EventArgs.Empty);
                 Assert.Equal(v.Get<string>("appMsgFaltaIdioma"), Ventana.Mensaje());
 
@@ -173,13 +169,15 @@ namespace GeneradorDeContenidosVIdeo.Tests
                 Assert.Equal(v.Get<string>("appMsgSubtYaExiste"), Ventana.Mensaje());
                 Assert.Equal(1, v.En(() => final.Rows.Count));
 
-                v.En(() => final.ClearSelection());
-                v.Lanzar("btnArchSubtQuitar_Click", v.Form, EventArgs.Empty);
-                Assert.Equal(v.Get<string>("appMsgFaltaSelArchivosSubt"), Ventana.Mensaje());
-                v.En(() => final.Rows[0].Selected = true);
                 v.Click("btnArchSubtQuitar_Click");
                 Assert.Equal(0, v.En(() => final.Rows.Count));
                 Assert.Empty(langs);
+
+                v.En(() => original.ClearSelection());
+                v.Lanzar("btnArchSubtAgregar_Click", v.Form, EventArgs.Empty);
+                Assert.Equal(v.Get<string>("appMsgFaltaSelArchivosSubt"), Ventana.Mensaje());
+                v.Lanzar("btnArchSubtQuitar_Click", v.Form, EventArgs.Empty);
+                Assert.Equal(v.Get<string>("appMsgFaltaSelArchivosSubt"), Ventana.Mensaje());
             }
         }
 
