@@ -55,7 +55,7 @@ namespace GeneradorDeContenidosVIdeo.Tests
                 if (!File.Exists(destino)) copiados.Add(destino);
                 File.Copy(dato, destino, true);
             }
-            AppDomain.CurrentDomain.ProcessExit += (s, e) =>
+            AppDomain.CurrentDomain.DomainUnload += (s, e) =>
             {
                 tmdb.Kill();
                 Directory.Delete(Trabajo, true);
