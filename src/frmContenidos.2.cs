@@ -363,6 +363,7 @@ namespace GeneradorDeContenidosVIdeo
                     // more requests after the first.
                     if (objects.total_pages > 1)
                     {
+                        int paginaReintentada = 0;
                         for (int i = 2; i <= objects.total_pages; i++)
                         {
                             json_data = urlApi + "search/movie?api_key=YOUR_TMDB_API_KEY&language=" + Idioma + "&query=" + movieName + "&page=" + i.ToString();
@@ -379,10 +380,13 @@ namespace GeneradorDeContenidosVIdeo
                             {
                                 String e = k.Message;
                                 // When a page fails (for example when results is null), i is
-                                // stepped back so the loop asks for the same page again. A page
-                                // that keeps failing keeps the loop on that page and never moves
-                                // past it.
-                                i -= 1;
+                                // stepped back once so the loop asks for the same page again. A
+                                // page that fails again is skipped.
+                                if (paginaReintentada != i)
+                                {
+                                    paginaReintentada = i;
+                                    i -= 1;
+                                }
                             }
                         }
                     }

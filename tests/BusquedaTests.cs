@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Microsoft.Web.WebView2.WinForms;
 using Xunit;
@@ -52,6 +54,50 @@ namespace GeneradorDeContenidosVIdeo.Tests
                 Assert.Equal(v.Get<string>("appMsgNoPelicula"), Ventana.Mensaje());
                 Ventana.Esperar(() => v.En(() => v.Get<Button>("btnPeliculaBuscar").Enabled));
                 Assert.Equal(0, v.En(() => grid.Rows.Count));
+            }
+        }
+
+        [Fact]
+        public void UnaPaginaQueSiempreFallaSeSaltaYLaBusquedaTermina()
+        {
+            // A server in front of the TMDb replacement whose results page 2 always fails.
+            string tmdb = Entorno.Ajuste("urlApi");
+            var libre = new TcpListener(IPAddress.Loopback, 0);
+            libre.Start();
+            string delante = "http://127.0.0.1:" + ((IPEndPoint)libre.LocalEndpoint).Port + "/";
+            libre.Stop();
+            var servidor = new HttpListener();
+            servidor.Prefixes.Add(delante);
+            servidor.Start();
+            Task.Run(() =>
+            {
+                while (true)
+                {
+                    HttpListenerContext c = servidor.GetContext();
+                    if (c.Request.Url.Query.Contains("page=2"))
+                        c.Response.StatusCode = 500;
+                    else
+                        using (var web = new WebClient())
+                        {
+                            byte[] datos = web.DownloadData(tmdb + c.Request.Url.PathAndQuery.Substring(3));
+                            c.Response.OutputStream.Write(datos, 0, datos.Length);
+                        }
+                    c.Response.Close();
+                }
+            });
+            Entorno.Ajustar("urlApi", delante + "3/");
+            try
+            {
+                using (var v = new Ventana())
+                {
+                    Buscar(v, "faro", 2);
+                    Assert.Equal("El Faro Perdido", v.En(() => v.Get<DataGridView>("dgvPeliculas").Rows[1].Cells[1].Value));
+                }
+            }
+            finally
+            {
+                Entorno.Ajustar("urlApi", tmdb);
+                servidor.Close();
             }
         }
 

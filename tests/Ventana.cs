@@ -28,6 +28,7 @@ namespace GeneradorDeContenidosVIdeo.Tests
         public static readonly string Raiz;
         public static readonly string Trabajo;
         static readonly string Salida = Path.GetDirectoryName(new Uri(typeof(Entorno).Assembly.CodeBase).LocalPath);
+        static readonly Dictionary<string, string> ajustes = new Dictionary<string, string>();
 
         static Entorno()
         {
@@ -62,7 +63,6 @@ namespace GeneradorDeContenidosVIdeo.Tests
                 copiados.ForEach(File.Delete);
             };
 
-            var ajustes = new Dictionary<string, string>();
             ajustes["Titulo"] = "Generador de pruebas";
             ajustes["Nombre"] = "Movies creator";
             ajustes["rutaPython"] = "/usr/bin/python3";
@@ -79,7 +79,23 @@ namespace GeneradorDeContenidosVIdeo.Tests
             ajustes["rutaYtd"] = Raiz + "/stubs/";
             ajustes["urlApi"] = "http://127.0.0.1:" + puerto + "/3/";
             ajustes["urlImg"] = "http://localhost:" + puerto + "/t/p/";
+            Guardar();
+        }
 
+        public static string Ajuste(string clave) { return ConfigurationManager.AppSettings[clave]; }
+
+        /// <summary>Changes one setting; the windows opened after it read the new value.</summary>
+        public static void Ajustar(string clave, string valor)
+        {
+            // Funciones and gen_Funciones read their settings once, for the whole run: the first ones.
+            foreach (string clase in new[] { "Funciones", "gen_Funciones" })
+                RuntimeHelpers.RunClassConstructor(typeof(frmContenidos).Assembly.GetType("GeneradorDeContenidosVIdeo." + clase).TypeHandle);
+            ajustes[clave] = valor;
+            Guardar();
+        }
+
+        static void Guardar()
+        {
             // The test host reads its configuration file: the settings are written there.
             string archivo = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
             var config = new XElement("configuration", new XElement("appSettings",
@@ -89,8 +105,6 @@ namespace GeneradorDeContenidosVIdeo.Tests
             object sistema = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             sistema.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(sistema, null);
         }
-
-        public static string Ajuste(string clave) { return ConfigurationManager.AppSettings[clave]; }
 
         /// <summary>A file of the given size in the temporary folder.</summary>
         public static string Archivo(string nombre, long bytes)
