@@ -319,8 +319,8 @@ namespace GeneradorDeContenidosVIdeo
         private async Task CookEggsAsync()
         {
             // The whole body runs on a thread-pool thread, so every control change is marshalled
-            // back with BeginInvoke. Reading txtPeliculaBuscar.Text here still touches the control
-            // from that thread.
+            // back with BeginInvoke. The search text is read before it, on the UI thread.
+            string textoBuscar = txtPeliculaBuscar.Text.Trim();
             await Task.Run(() => {
                 pbSearch.BeginInvoke((Action)(() =>
                 {
@@ -335,7 +335,7 @@ namespace GeneradorDeContenidosVIdeo
                     btnPeliculaBuscar.Enabled = false;
                 }));
                 // An empty search shows the message and puts the search controls back.
-                if (txtPeliculaBuscar.Text.Trim() == "")
+                if (textoBuscar == "")
                 {
                     MessageBox.Show(appMsgFaltaPelicula, appNombre);
                     btnPeliculaBuscar.BeginInvoke((Action)(() =>
@@ -348,7 +348,7 @@ namespace GeneradorDeContenidosVIdeo
                 else
                 {
                     IdPel = "";
-                    string movieName = Uri.EscapeDataString(txtPeliculaBuscar.Text.Trim());
+                    string movieName = Uri.EscapeDataString(textoBuscar);
                     var json_data = urlApi + "search/movie?api_key=YOUR_TMDB_API_KEY&language=" + Idioma + "&query=" + movieName;
                     var objects = Func._download_serialized_json_data<Search>(json_data);
 
