@@ -8,8 +8,8 @@ namespace GeneradorDeContenidosVIdeo
         /// <summary>
         /// obtainActors joins the cast names.
         /// </summary>
-        public List<Cast> cast { get; set; }
-        public List<Crew> crew { get; set; }
+        public List<Cast> cast { get; set; } = new List<Cast>();
+        public List<Crew> crew { get; set; } = new List<Crew>();
     }
     /// <summary>
     /// A crew member; job is used to pick directors, composers and writers.

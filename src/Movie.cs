@@ -3,7 +3,8 @@ using System.Collections.Generic;
 namespace GeneradorDeContenidosVIdeo
 {
     /// <summary>
-    /// Movie details from the database. Nullable fields stay null when missing.
+    /// Movie details from the database. Nullable fields stay null when missing; the lists read
+    /// by the form stay empty.
     /// </summary>
     class Movie
     {
@@ -11,7 +12,7 @@ namespace GeneradorDeContenidosVIdeo
         public string backdrop_path { get; set; }
         public object belongs_to_collection { get; set; }
         public int? budget { get; set; }
-        public List<Genres> genres { get; set; }
+        public List<Genres> genres { get; set; } = new List<Genres>();
         public string homepage { get; set; }
         public int? id { get; set; }
         public string imdb_id { get; set; }
@@ -21,7 +22,7 @@ namespace GeneradorDeContenidosVIdeo
         public decimal? popularity { get; set; }
         public string poster_path { get; set; }
         public List<Production_Companies> production_companies { get; set; }
-        public List<Production_Countries> production_countries { get; set; }
+        public List<Production_Countries> production_countries { get; set; } = new List<Production_Countries>();
         public string release_date { get; set; }
         /// <summary>
         /// Not nullable, so a null revenue in the JSON makes deserialization throw.

@@ -772,11 +772,11 @@ namespace GeneradorDeContenidosVIdeo
                 lblResPelValDuracion.Text = txtInfoPelDuracion.Text;
 
                 //Score
-                txtInfoPelScore.Text = Decimal.Round((decimal)MovieInfo.vote_average.Value, 1).ToString();
+                txtInfoPelScore.Text = Decimal.Round((decimal)MovieInfo.vote_average.GetValueOrDefault(), 1).ToString();
                 lblResPelValScore.Text = txtInfoPelScore.Text;
 
                 //Puntuacion-Mpan
-                txtInfoPelPuntuacion.Text = Decimal.Round((decimal)MovieInfo.vote_average.Value, 1).ToString();
+                txtInfoPelPuntuacion.Text = Decimal.Round((decimal)MovieInfo.vote_average.GetValueOrDefault(), 1).ToString();
                 lblResPelValPuntuacion.Text = txtInfoPelPuntuacion.Text;
 
                 //Web Broweser embebido dentro de C#

@@ -555,7 +555,7 @@ namespace GeneradorDeContenidosVIdeo
         {
             string req = urlApi + "movie/" + movieid + "/videos?api_key=YOUR_TMDB_API_KEY";
             // Runs synchronously on the UI thread before the first await, so the window freezes
-            // until the download returns. A null result or null results list throws here.
+            // until the download returns. A failed download gives no results.
             videos result = Func._download_serialized_json_data<videos>(req); //Esta operación es bloqueante.
             // No videos means no web trailer. The local-file trailer panels are shown, and
             // chkArchVidTrailerTipo is checked so a trailer file must be supplied.

@@ -255,7 +255,9 @@ namespace GeneradorDeContenidosVIdeo
             var urlGetMovieImages = urlApi + "movie/" + id + "/images?api_key=YOUR_TMDB_API_KEY";
             var allImages = Func._download_serialized_json_data<Images>(urlGetMovieImages);
 
-            return allImages;
+            // A failed download gives an Images without lists: null, the service's failure for
+            // the generators.
+            return allImages.posters == null ? null : allImages;
         }
 
         public void DownloadImage(string url, string name, string userId)
@@ -391,8 +393,7 @@ namespace GeneradorDeContenidosVIdeo
             var urlGetMovieVideo = urlApi + "movie/" + movieid + "/videos?api_key=YOUR_TMDB_API_KEY";
             var obtainVideo = Func._download_serialized_json_data<videos>(urlGetMovieVideo);
             // Returns a message rather than a URL when there are no videos. It only uses the first
-            // result and does not check its site or type. A failed download leaves results null
-            // and throws here.
+            // result and does not check its site or type. A failed download gives no results.
             if (obtainVideo.results.Count == 0)
                 return "Esta película no cuenta con un trailer";
             else

@@ -8,6 +8,6 @@ namespace GeneradorDeContenidosVIdeo
     class videos
     {
         public int? id { get; set; }
-        public List<result> results { get; set; }
+        public List<result> results { get; set; } = new List<result>();
     }
 }

@@ -136,6 +136,12 @@ namespace GeneradorDeContenidosVIdeo.Tests
                     Assert.Equal(v.Get<string>("msg_yagenerada"), v.Texto("lblEsSuPelicula"));
                     Assert.Equal("", v.Texto("txtInfoPelNombre"));
                     Assert.Equal("", v.Get<string>("IdPel"));
+
+                    // The service answers none of this film's credits and videos.
+                    Elegir(v, "archivo mudo", 1, 9901);
+                    Assert.Equal("Uruguay", v.Texto("txtInfoPelPais"));
+                    Assert.Equal("", v.Texto("txtInfoPelActores").Trim());
+                    Ventana.Esperar(() => v.Get<string>("tieneTrailerYtb") == "no");
                 }
             }
             finally

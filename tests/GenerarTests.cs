@@ -121,6 +121,19 @@ namespace GeneradorDeContenidosVIdeo.Tests
         }
 
         [Fact]
+        public void SinImagenesDelServicioAvisaYNoGenera()
+        {
+            using (var v = new Ventana())
+            {
+                BusquedaTests.Elegir(v, "archivo mudo", 1, 9901);
+                v.Click("rbInfoPelSinDRM_Click");
+                v.Elegir("ofdArchVidBuscarPelicula", "btnArchVidPeliculaCargar_Click", Entorno.Archivo("mudo.mp4", 1024));
+                Assert.Equal(v.Get<string>("appMsgServicio").Replace("__SERV", "TheMovieDB"), Generar(v));
+                Assert.False(File.Exists(Entorno.Ajuste("rutaFinal") + "100009901.movie"));
+            }
+        }
+
+        [Fact]
         public void SinDRMEmpaquetaElMp4ConElTrailerDeYouTube()
         {
             using (var v = new Ventana())

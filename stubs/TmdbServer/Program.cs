@@ -4,7 +4,7 @@
 // made-up films in films.json beside it:
 //   /3/search/movie?query=&page=     title search (case-insensitive), pageSize results a page
 //   /3/movie/{id}?language=          details, with the title and overview of that language
-//   /3/movie/{id}/credits, /images, /videos
+//   /3/movie/{id}/credits, /images, /videos   404, as any unknown resource, where films.json holds none
 //   /t/p/{size}/{file}               a JPEG made on the fly, size wNNN wide
 // api_key is ignored. Usage: TmdbServer.exe <port> [pageSize]
 using System;
@@ -65,7 +65,7 @@ namespace TmdbServer
                 JObject film = films.Children<JObject>().FirstOrDefault(f => (string)f["id"] == parts[2]);
                 if (film != null && parts.Length == 3)
                     answer = Details(film, query["language"]);
-                else if (film != null && parts.Length == 4 && (parts[3] == "credits" || parts[3] == "images" || parts[3] == "videos"))
+                else if (film != null && parts.Length == 4 && (parts[3] == "credits" || parts[3] == "images" || parts[3] == "videos") && film[parts[3]] != null)
                 {
                     answer = film[parts[3]].DeepClone();
                     answer["id"] = film["id"];
