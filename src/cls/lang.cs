@@ -67,10 +67,9 @@ namespace GeneradorDeContenidosVIdeo.cls {
         private string msg_procttot = "";
 
         /// <summary>
-        /// Despite the name, this holds the InnerText of the first &lt;lang&gt; element, not the
-        /// whole downloaded document. Every defLan* method passes this value to LoadXml and then
-        /// queries paths starting at //lang, so that text must itself be XML containing a
-        /// &lt;lang&gt; root.
+        /// Despite the name, this holds the XML of the first &lt;lang&gt; element, not the whole
+        /// downloaded document. Every defLan* method passes this value to LoadXml and then
+        /// queries paths starting at //lang.
         /// </summary>
         private string json_lang = "";
 
@@ -102,7 +101,7 @@ namespace GeneradorDeContenidosVIdeo.cls {
                 XmlNodeList xmlListTitle = xmlLang.SelectNodes("//lang");
                 // When there is no <lang> node, xmlListTitle[0] is null and this line throws,
                 // which the catch turns into false.
-                this.json_lang = xmlListTitle[0].InnerText;
+                this.json_lang = xmlListTitle[0].OuterXml;
 
                 return true;
             }
