@@ -41,8 +41,8 @@ namespace GeneradorDeContenidosVIdeo
                 langvttsNames.Clear();
 
                 // The file is created before any field is checked, so a bad id or year leaves an
-                // empty file behind at fileDir.
-                var fileStream = File.Create(fileDir);
+                // empty file behind at fileDir, closed on the way out.
+                using var fileStream = File.Create(fileDir);
                 MovieContract myMv = new MovieContract();
 
                 // A missing rutaOrigen becomes "", which resolves to the working directory instead
@@ -215,8 +215,7 @@ namespace GeneradorDeContenidosVIdeo
 
         private static ImageInfo ObtainImageInfo(string path)
         {
-            // The Bitmap is never disposed, so the image file stays locked until finalization.
-            Bitmap b = new Bitmap(path);
+            using Bitmap b = new Bitmap(path);
             FileInfo fi = new FileInfo(path);
             var img = new ImageInfo();
             img.Height = b.Height;
@@ -275,14 +274,14 @@ namespace GeneradorDeContenidosVIdeo
 
         public void CreateImage(string origin, string dest, string text)
         {
-            System.Drawing.Image img = System.Drawing.Image.FromFile(origin);
+            using System.Drawing.Image img = System.Drawing.Image.FromFile(origin);
 
-            Graphics g = Graphics.FromImage(img);
-            StringFormat strFormat1 = new StringFormat();
+            using Graphics g = Graphics.FromImage(img);
+            using StringFormat strFormat1 = new StringFormat();
             strFormat1.Alignment = StringAlignment.Center;
             strFormat1.LineAlignment = StringAlignment.Center;
 
-            StringFormat strFormat2 = new StringFormat();
+            using StringFormat strFormat2 = new StringFormat();
             strFormat2.Alignment = StringAlignment.Center;
             strFormat2.LineAlignment = StringAlignment.Center;
 
@@ -293,7 +292,9 @@ namespace GeneradorDeContenidosVIdeo
 
             // Draws the text centred in black Arial 15 on the source image. strFormat2 and
             // someColor3 are never used.
-            g.DrawString(nombre, new System.Drawing.Font("arial", 15, System.Drawing.FontStyle.Regular), new SolidBrush(someColor2), new System.Drawing.Point(img.Width / 2, img.Height / 2), strFormat1);
+            using var fuente = new System.Drawing.Font("arial", 15, System.Drawing.FontStyle.Regular);
+            using var brocha = new SolidBrush(someColor2);
+            g.DrawString(nombre, fuente, brocha, new System.Drawing.Point(img.Width / 2, img.Height / 2), strFormat1);
 
             // Saving over the origin path would fail while FromFile still holds the file open.
             img.Save(dest, ImageFormat.Jpeg);
