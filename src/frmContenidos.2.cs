@@ -229,7 +229,8 @@ namespace GeneradorDeContenidosVIdeo
         private Boolean Validar()
         {
             // Checks run in a fixed order and only the first failure is reported: selected movie,
-            // output format, movie file, required fields, then file sizes.
+            // output format, movie file, required fields (year and duration whole numbers), then
+            // file sizes.
             Boolean v = true;
             if (IdPel == "")
             {
@@ -249,7 +250,7 @@ namespace GeneradorDeContenidosVIdeo
                 MessageBox.Show(appMsgCompletarDatosAddPel, appNombre);
                 return v;
             }
-            else if (lblInfoPelID.Text == "" || txtInfoPelNombre.Text == "" || txtInfoPelAnio.Text == "" || txtInfoPelDuracion.Text == "" ||
+            else if (lblInfoPelID.Text == "" || txtInfoPelNombre.Text == "" || !int.TryParse(txtInfoPelAnio.Text, out _) || !int.TryParse(txtInfoPelDuracion.Text, out _) ||
                 txtInfoPelGenero.Text == "" || txtInfoPelSinopsis.Text == "")
             {
                 v = false;
@@ -815,8 +816,8 @@ namespace GeneradorDeContenidosVIdeo
             if (ofdInfoPelBuscarImgPortada.ShowDialog() == DialogResult.OK)
             {
                 var fileinfoImgPortada = new FileInfo(ofdInfoPelBuscarImgPortada.FileName);
-                // The comparison is case-sensitive, so ".JPG" and ".jpeg" are rejected.
-                if (fileinfoImgPortada.Extension != ".jpg")
+                // ".jpg" or ".jpeg", in any case.
+                if (fileinfoImgPortada.Extension.ToLower() != ".jpg" && fileinfoImgPortada.Extension.ToLower() != ".jpeg")
                     {
                     Debug.WriteLine(LOG_TAG + "fileinfoImgPortada.Extension: " + fileinfoImgPortada.Extension);
                     MessageBox.Show(appMsgImgInvalido, appNombre);
@@ -844,7 +845,7 @@ namespace GeneradorDeContenidosVIdeo
             if (ofdInfoPelBuscarImgSmallImg.ShowDialog() == DialogResult.OK)
             {
                 var fileinfoImgSmallImg = new FileInfo(ofdInfoPelBuscarImgSmallImg.FileName);
-                if (fileinfoImgSmallImg.Extension != ".jpg")
+                if (fileinfoImgSmallImg.Extension.ToLower() != ".jpg" && fileinfoImgSmallImg.Extension.ToLower() != ".jpeg")
                     {
                     Debug.WriteLine(LOG_TAG + "fileinfoImgSmallImg.Extension: " + fileinfoImgSmallImg.Extension);
                     MessageBox.Show(appMsgImgInvalido, appNombre);
@@ -867,7 +868,7 @@ namespace GeneradorDeContenidosVIdeo
             if (ofdInfoPelBuscarImgTrailerImg.ShowDialog() == DialogResult.OK)
             {
                 var fileinfoImgTrailerImg = new FileInfo(ofdInfoPelBuscarImgTrailerImg.FileName);
-                if (fileinfoImgTrailerImg.Extension != ".jpg")
+                if (fileinfoImgTrailerImg.Extension.ToLower() != ".jpg" && fileinfoImgTrailerImg.Extension.ToLower() != ".jpeg")
                     {
                     Debug.WriteLine(LOG_TAG + "fileinfoImgTrailerImg.Extension: " + fileinfoImgTrailerImg.Extension);
                     MessageBox.Show(appMsgImgInvalido, appNombre);

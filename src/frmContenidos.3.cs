@@ -176,6 +176,7 @@ namespace GeneradorDeContenidosVIdeo
 
                 //INICIANDO PROCESO DE ENCRIPTACION Y ARMADO DE FILME
                 CreateNoDRMMovieWithBat(rutaOrigen, rutaDestino, rutaSquashfs_tools, rutaFinal, idCompleto, rutaKeys);
+                filmeGenerado = true;
                 lblProcStatus(msg_proclimor);
                 progBarProcessAvance(90);
 
@@ -432,6 +433,7 @@ namespace GeneradorDeContenidosVIdeo
                 {
                     CreateStreamMovieWithBat(rutaOrigen, rutaDestino, rutaFfmpeg, rutaSquashfs_tools, rutaFinal, idCompleto, rutaKeys);
                 }
+                filmeGenerado = true;
                 lblProcStatus(msg_proclimor);
                 progBarProcessAvance(90);
 
