@@ -106,7 +106,9 @@ namespace GeneradorDeContenidosVIdeo
                     // trailer_image.jpg files that packaging copies later.
                     if (infoimagenes.Count(x => x.type == 't') != 1)
                     {
-                        genFunc.DownloadImage(urlImg + "w500" + Ims.backdrops[1].file_path, "trailer_image", "userId");
+                        // The backdrop ValidImgTrailer picks, or the poster when the film has none.
+                        string fondo = ValidImgTrailer(Ims);
+                        genFunc.DownloadImage(urlImg + "w500" + (fondo != "" ? fondo : Ims.posters[0].file_path), "trailer_image", "userId");
                     }
                     else
                     {
@@ -361,7 +363,9 @@ namespace GeneradorDeContenidosVIdeo
                     progBarProcessAvance(5);
                     if (infoimagenes.Count(x => x.type == 't') != 1)
                     {
-                        genFunc.DownloadImage(urlImg + "w500" + Ims.backdrops[1].file_path, "trailer_image", "userId");
+                        // The backdrop ValidImgTrailer picks, or the poster when the film has none.
+                        string fondo = ValidImgTrailer(Ims);
+                        genFunc.DownloadImage(urlImg + "w500" + (fondo != "" ? fondo : Ims.posters[0].file_path), "trailer_image", "userId");
                     }
                     else
                     {

@@ -164,7 +164,7 @@ namespace GeneradorDeContenidosVIdeo.Tests
         {
             using (var v = new Ventana())
             {
-                BusquedaTests.Elegir(v, "perdido", 1, 6032);
+                BusquedaTests.Elegir(v, "noche", 1, 189);
                 v.Click("rbInfoPelStreaming_Click");
                 v.En(() => v.Get<CheckBox>("chkInfoPelSubirImg").Checked = true);
                 v.Elegir("ofdInfoPelBuscarImgPortada", "btnInfoPelImgCargarPortada_Click", Video("portada.jpg", "400x600"));
@@ -173,21 +173,21 @@ namespace GeneradorDeContenidosVIdeo.Tests
                 AgregarSubtitulo(v, Subtitulo("perdido_es.vtt"), "es-ES");
 
                 Generar(v);
-                string[] lista = Paquete("100006032", out string json);
-                Comunes(lista, "100006032");
-                Assert.Contains("p/100006032_android/100006032_video.m3u8", lista);
-                Assert.Contains("p/100006032_android/video0.ts", lista);
-                Assert.DoesNotContain("p/100006032_android/100006032_android.mp4", lista);
-                Assert.Contains("\"source\":\"\\/vod\\/movies\\/100006032\\/100006032_android\\/\\/100006032_video.m3u8\"", json);
+                string[] lista = Paquete("100000189", out string json);
+                Comunes(lista, "100000189");
+                Assert.Contains("p/100000189_android/100000189_video.m3u8", lista);
+                Assert.Contains("p/100000189_android/video0.ts", lista);
+                Assert.DoesNotContain("p/100000189_android/100000189_android.mp4", lista);
+                Assert.Contains("\"source\":\"\\/vod\\/movies\\/100000189\\/100000189_android\\/\\/100000189_video.m3u8\"", json);
                 Assert.Contains("\"subs\":[\"es\"]", json);
-                string m3u8 = Ejecutar("unsquashfs", "-cat " + Entorno.Ajuste("rutaFinal") + "100006032.movie 100006032_android/100006032_video.m3u8");
+                string m3u8 = Ejecutar("unsquashfs", "-cat " + Entorno.Ajuste("rutaFinal") + "100000189.movie 100000189_android/100000189_video.m3u8");
                 Assert.Contains("#EXT-X-KEY:METHOD=AES-128", m3u8);
                 string imagen = Entorno.Trabajo + "imagen_paquete.jpg";
-                Ejecutar("sh", "-c \"unsquashfs -cat " + Entorno.Ajuste("rutaFinal") + "100006032.movie image.jpg > " + imagen + "\"");
+                Ejecutar("sh", "-c \"unsquashfs -cat " + Entorno.Ajuste("rutaFinal") + "100000189.movie image.jpg > " + imagen + "\"");
                 using (var img = System.Drawing.Image.FromFile(imagen))
                     Assert.Equal(400, img.Width);
                 Vacias();
-                File.Delete(Entorno.Ajuste("rutaFinal") + "100006032.movie");
+                File.Delete(Entorno.Ajuste("rutaFinal") + "100000189.movie");
             }
         }
 
