@@ -391,9 +391,9 @@ namespace GeneradorDeContenidosVIdeo
                             }
                         }
                     }
-                    // On zero results the grid is cleared and the search controls are put back.
-                    // The non-empty branch does the same after listing.
-                    if (finalresults.results.Count == 0)
+                    // On zero results, or none from a failed first page, the grid is cleared and the
+                    // search controls are put back. The non-empty branch does the same after listing.
+                    if (finalresults.results == null || finalresults.results.Count == 0)
                     {
                         MessageBox.Show(appMsgNoPelicula, appNombre);
                         dgvPeliculas.BeginInvoke((Action)(() =>
@@ -600,6 +600,12 @@ namespace GeneradorDeContenidosVIdeo
             string json_data = urlApi + "movie/" + selectedRow.Cells[4].Value.ToString() + "?api_key=YOUR_TMDB_API_KEY&language=" + Idioma;
 
             var objects = Func._download_serialized_json_data<Movie>(json_data);
+            // A failed download gives a Movie without an id: the service is not answering.
+            if (objects.id == null)
+            {
+                MessageBox.Show(appMsgServicio.Replace("__SERV", "TheMovieDB"), appNombre);
+                return;
+            }
 
             idMovieLocal = objects.id.ToString();
             // mRealID keeps the raw id for the Generar* calls. idMovieOnline is the padded form

@@ -58,9 +58,10 @@ namespace GeneradorDeContenidosVIdeo.Tests
         }
 
         [Fact]
-        public void UnaPaginaQueSiempreFallaSeSaltaYLaBusquedaTermina()
+        public void LoQueElServicioNoContestaSeSaltaOSeAvisa()
         {
-            // A server in front of the TMDb replacement whose results page 2 always fails.
+            // A server in front of the TMDb replacement that always fails a results page 2, the
+            // search "noche" and the details of El Faro Perdido.
             string tmdb = Entorno.Ajuste("urlApi");
             var libre = new TcpListener(IPAddress.Loopback, 0);
             libre.Start();
@@ -74,7 +75,7 @@ namespace GeneradorDeContenidosVIdeo.Tests
                 while (true)
                 {
                     HttpListenerContext c = servidor.GetContext();
-                    if (c.Request.Url.Query.Contains("page=2"))
+                    if (c.Request.Url.Query.Contains("page=2") || c.Request.Url.Query.Contains("query=noche") || c.Request.Url.AbsolutePath.EndsWith("/movie/6032"))
                         c.Response.StatusCode = 500;
                     else
                         using (var web = new WebClient())
@@ -91,7 +92,16 @@ namespace GeneradorDeContenidosVIdeo.Tests
                 using (var v = new Ventana())
                 {
                     Buscar(v, "faro", 2);
-                    Assert.Equal("El Faro Perdido", v.En(() => v.Get<DataGridView>("dgvPeliculas").Rows[1].Cells[1].Value));
+                    var grid = v.Get<DataGridView>("dgvPeliculas");
+                    Assert.Equal("El Faro Perdido", v.En(() => grid.Rows[1].Cells[1].Value));
+                    v.Lanzar("dgvPeliculas_CellClick", grid, new DataGridViewCellEventArgs(1, 1));
+                    Assert.Equal(v.Get<string>("appMsgServicio").Replace("__SERV", "TheMovieDB"), Ventana.Mensaje());
+                    Assert.Equal("", v.Texto("lblInfoPelID"));
+
+                    v.En(() => v.Get<TextBox>("txtPeliculaBuscar").Text = "noche");
+                    v.Click("btnPeliculaBuscar_Click");
+                    Assert.Equal(v.Get<string>("appMsgNoPelicula"), Ventana.Mensaje());
+                    Ventana.Esperar(() => v.En(() => v.Get<Button>("btnPeliculaBuscar").Enabled));
                 }
             }
             finally
