@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Microsoft.Web.WebView2.WinForms;
@@ -63,10 +62,7 @@ namespace GeneradorDeContenidosVIdeo.Tests
             // A server in front of the TMDb replacement that always fails a results page 2, the
             // search "noche" and the details of El Faro Perdido.
             string tmdb = Entorno.Ajuste("urlApi");
-            var libre = new TcpListener(IPAddress.Loopback, 0);
-            libre.Start();
-            string delante = "http://127.0.0.1:" + ((IPEndPoint)libre.LocalEndpoint).Port + "/";
-            libre.Stop();
+            string delante = "http://127.0.0.1:" + Entorno.PuertoLibre() + "/";
             var servidor = new HttpListener();
             servidor.Prefixes.Add(delante);
             servidor.Start();

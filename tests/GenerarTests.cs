@@ -169,8 +169,8 @@ namespace GeneradorDeContenidosVIdeo.Tests
                 v.En(() => v.Get<CheckBox>("chkInfoPelSubirImg").Checked = true);
                 v.Elegir("ofdInfoPelBuscarImgPortada", "btnInfoPelImgCargarPortada_Click", Video("portada.jpg", "400x600"));
                 v.Elegir("ofdInfoPelBuscarImgSmallImg", "btnInfoPelImgCargarSmallImg_Click", Video("chica.jpg", "100x150"));
-                v.Elegir("ofdArchVidBuscarPelicula", "btnArchVidPeliculaCargar_Click", Video("perdido.mp4"));
-                AgregarSubtitulo(v, Subtitulo("perdido_es.vtt"), "es-ES");
+                v.Elegir("ofdArchVidBuscarPelicula", "btnArchVidPeliculaCargar_Click", Video("web.mp4"));
+                AgregarSubtitulo(v, Subtitulo("web_es.vtt"), "es-ES");
 
                 Generar(v);
                 string[] lista = Paquete("100000189", out string json);

@@ -40,10 +40,7 @@ namespace GeneradorDeContenidosVIdeo.Tests
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             Trabajo = Path.Combine(Path.GetTempPath(), "generador-tests-" + Process.GetCurrentProcess().Id) + "/";
 
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int puerto = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int puerto = PuertoLibre();
             var tmdb = Process.Start(new ProcessStartInfo("mono", Path.Combine(Salida, "TmdbServer.exe") + " " + puerto + " 2")
             { UseShellExecute = false, RedirectStandardOutput = true });
             tmdb.StandardOutput.ReadLine();
@@ -83,6 +80,16 @@ namespace GeneradorDeContenidosVIdeo.Tests
         }
 
         public static string Ajuste(string clave) { return ConfigurationManager.AppSettings[clave]; }
+
+        /// <summary>A loopback TCP port that is free now.</summary>
+        public static int PuertoLibre()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int puerto = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return puerto;
+        }
 
         /// <summary>Changes one setting; the windows opened after it read the new value.</summary>
         public static void Ajustar(string clave, string valor)
