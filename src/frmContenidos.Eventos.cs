@@ -317,7 +317,7 @@ namespace GeneradorDeContenidosVIdeo
         }
         #endregion
         #region Eventos Buscador de TMDb
-        private async Task CookEggsAsync()
+        private async Task BuscarPeliculasAsync()
         {
             // The whole body runs on a thread-pool thread, so every control change is marshalled
             // back with BeginInvoke. The search text is read before it, on the UI thread.
@@ -556,7 +556,7 @@ namespace GeneradorDeContenidosVIdeo
             // fields and the previews are empty while results are loading.
             LimpiarTodo();
             timerBuscando.Enabled = true;
-            await CookEggsAsync();
+            await BuscarPeliculasAsync();
             timerBuscando.Enabled = false;
         }
         /// <summary>
@@ -585,10 +585,10 @@ namespace GeneradorDeContenidosVIdeo
             else
             {
                 // LoadAsync fetches the same poster URL for each of the three boxes on its own.
-                string x = urlImg + "w500/" + selectedRow.Cells[3].Value.ToString();
-                pbPeliculaPortada.LoadAsync(x);
-                pbInfoPelPortada.LoadAsync(x);
-                pbResPelValPortada.LoadAsync(x);
+                string urlPortada = urlImg + "w500/" + selectedRow.Cells[3].Value.ToString();
+                pbPeliculaPortada.LoadAsync(urlPortada);
+                pbInfoPelPortada.LoadAsync(urlPortada);
+                pbResPelValPortada.LoadAsync(urlPortada);
             }
             
             Utilities utilities = new Utilities();
@@ -733,7 +733,7 @@ namespace GeneradorDeContenidosVIdeo
                     txtInfoPelGenero.Text += Func.ReEncodeToUTF8(genero.name) + ", ";
                     lblResPelValGenero.Text += Func.ReEncodeToUTF8(genero.name) + ", ";
                 }
-                //Act0r3s
+                //Actores
                 txtInfoPelActores.Text = Func.EncodeToUTF8(Func.obtainActors(credits));
                 lblResPelValActores.Text = txtInfoPelActores.Text;
                 actoresTemp = txtInfoPelActores.Text;
@@ -793,7 +793,7 @@ namespace GeneradorDeContenidosVIdeo
         #endregion
         #region Eventos de la Tab: Informacion
         /// <summary>
-        /// Evento del Checkbox donde el usuario selecciona que utilizara sus influjos para Portada, SmallImg y TrailerImg, o dejara que se busquen por su lado
+        /// Evento del Checkbox donde el usuario selecciona que utilizara sus imagenes para Portada, SmallImg y TrailerImg, o dejara que se busquen por su lado
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>

@@ -225,7 +225,7 @@ namespace GeneradorDeContenidosVIdeo
             // -noI, -noD and -noF store inodes, data and fragments uncompressed. -all-root makes
             // root the owner of every file. -noappend replaces an existing .movie instead of
             // adding to it.
-            string movOne = _rutaSquashfs_tools + "mksquashfs " + _rutaDestino + _movId + " " + _rutaFinal + _movId + ".movie -noI -noD -noF -all-root -noappend";
+            string squashfs = _rutaSquashfs_tools + "mksquashfs " + _rutaDestino + _movId + " " + _rutaFinal + _movId + ".movie -noI -noD -noF -all-root -noappend";
             progBarProcessAvance(30);
             // Windows accepts both '/' and '\\', so the mixed separators below resolve to these
             // same folders.
@@ -269,7 +269,7 @@ namespace GeneradorDeContenidosVIdeo
             progBarProcessAvance(85);
             // Runs last because the package holds only what the folder contains when mksquashfs
             // reads it.
-            executeCommand(movOne);
+            executeCommand(squashfs);
             
 
         }
@@ -479,7 +479,7 @@ namespace GeneradorDeContenidosVIdeo
             // VOD playlist, movId_video.m3u8, next to them. A 95-minute film gives about 570
             // segments. -y overwrites output from an earlier attempt.
             string ts = _rutaFfmpeg + "ffmpeg -y -i " + _rutaDestino + _movId + "/" + _movId + "_android/" + _movId + "_android.mp4 -hls_time 10 -hls_key_info_file " + _rutaFfmpeg + "enc.key.info -hls_playlist_type vod -hls_segment_filename \"" + _rutaDestino + _movId + "/" + _movId + "_android/video%d.ts\" " + _rutaDestino + _movId + "/" + _movId + "_android/" + _movId + "_video.m3u8";
-            string movOne = _rutaSquashfs_tools + "mksquashfs " + _rutaDestino + _movId + " " + _rutaFinal + _movId + ".movie -noI -noD -noF -all-root -noappend";
+            string squashfs = _rutaSquashfs_tools + "mksquashfs " + _rutaDestino + _movId + " " + _rutaFinal + _movId + ".movie -noI -noD -noF -all-root -noappend";
             progBarProcessAvance(30);
             if (!Directory.Exists(_rutaDestino + _movId))
             {
@@ -522,7 +522,7 @@ namespace GeneradorDeContenidosVIdeo
                 File.Delete(_rutaDestino + "/" + _movId + "/" + _movId + "_android\\" + _movId + "_android.mp4");
             }
             progBarProcessAvance(85);
-            executeCommand(movOne);
+            executeCommand(squashfs);
         }
         #endregion
 
@@ -546,7 +546,7 @@ namespace GeneradorDeContenidosVIdeo
             string fragmentado = _rutaOrigen + _movId + "_frag.mp4";
             string frag = rutaBin + "mp4fragment --fragment-duration " + vars.getFragmentDuration() + " " + mp4 + " " + fragmentado;
             string dash = rutaPython + " " + rutaUtils + "mp4-dash.py --exec-dir=" + rutaBin + " --marlin --encryption-key=" + _keyId + ":" + _key + " -o " + _rutaDestino + _movId + "/" + _movId + "_android/output " + fragmentado;
-            string movOne = _rutaSquashfs_tools + "mksquashfs " + _rutaDestino + _movId + " " + _rutaFinal + _movId + ".movie -noI -noD -noF -all-root -noappend";
+            string squashfs = _rutaSquashfs_tools + "mksquashfs " + _rutaDestino + _movId + " " + _rutaFinal + _movId + ".movie -noI -noD -noF -all-root -noappend";
             progBarProcessAvance(30);
             Directory.CreateDirectory(_rutaDestino + _movId + "/" + _movId + "_android");
             Directory.CreateDirectory(_rutaDestino + _movId + "/" + _movId + "_trailer");
@@ -572,7 +572,7 @@ namespace GeneradorDeContenidosVIdeo
             // Only the encrypted stream goes into the package.
             File.Delete(mp4);
             progBarProcessAvance(85);
-            executeCommand(movOne);
+            executeCommand(squashfs);
         }
         #endregion
 

@@ -465,21 +465,21 @@ namespace GeneradorDeContenidosVIdeo
             selIdioma.ValueMember = "Value";
             // Anonymous types bound through DisplayMember "Text" and ValueMember "Value";
             // SelectedValue yields the culture code.
-            var list02 = new[] {
+            var idiomas = new[] {
                 new { Text = "Español", Value = "es-ES" },
                 new { Text = "Portugues", Value = "pt-BR" },
                 new { Text = "Italiano", Value = "it-IT" },
                 new { Text = "Inglés", Value = "en-US" },
                 new { Text = "Français", Value = "fr-FR" }
             };
-            selIdioma.DataSource = list02;
+            selIdioma.DataSource = idiomas;
 
             this.selArchSubtIdioma.DisplayMember = "Text";
             this.selArchSubtIdioma.ValueMember = "Value";
             // Index 0 is the placeholder with Value "-2". Its text is read from
             // msg_seleccioneIdioma at this point, after the language block, so it is empty
             // whenever the getters above returned "".
-            var list07 = new[] {
+            var idiomasSubt = new[] {
                 new { Text = msg_seleccioneIdioma, Value = "-2" },
                 new { Text = "es-ES - Español", Value = "es-ES" },
                 new { Text = "en-EN - English", Value = "en-EN" },
@@ -492,7 +492,7 @@ namespace GeneradorDeContenidosVIdeo
                 new { Text = "da-DK - Dansk", Value = "da-DK" },
                 new { Text = "ro-RO - Română", Value = "ro-RO" }
             };
-            this.selArchSubtIdioma.DataSource = list07;
+            this.selArchSubtIdioma.DataSource = idiomasSubt;
 
             // Clears the working folders for source, destination and keys on every start, so
             // nothing from an earlier run is carried into a new package.

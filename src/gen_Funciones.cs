@@ -49,8 +49,8 @@ namespace GeneradorDeContenidosVIdeo
 
                 // A missing rutaOrigen becomes "", which resolves to the working directory instead
                 // of failing.
-                var prueba = new DirectoryInfo(rutaOrigen ?? "").GetFiles().Where(x => x.Extension == ".vtt").ToList();
-                foreach (var item in prueba)
+                var subtitulos = new DirectoryInfo(rutaOrigen ?? "").GetFiles().Where(x => x.Extension == ".vtt").ToList();
+                foreach (var item in subtitulos)
                 {
                     // Keeps only the first two characters of the file name, so "es.vtt" gives
                     // "es". A name shorter than two characters makes Remove throw.
@@ -287,15 +287,15 @@ namespace GeneradorDeContenidosVIdeo
             strFormat2.Alignment = StringAlignment.Center;
             strFormat2.LineAlignment = StringAlignment.Center;
 
-            System.Drawing.Color someColor2 = System.Drawing.ColorTranslator.FromHtml("#000000");
-            System.Drawing.Color someColor3 = System.Drawing.ColorTranslator.FromHtml("#e80c88");
+            System.Drawing.Color colorNegro = System.Drawing.ColorTranslator.FromHtml("#000000");
+            System.Drawing.Color colorRosa = System.Drawing.ColorTranslator.FromHtml("#e80c88");
 
             string nombre = text;
 
             // Draws the text centred in black Arial 15 on the source image. strFormat2 and
-            // someColor3 are never used.
+            // colorRosa are never used.
             using var fuente = new System.Drawing.Font("arial", 15, System.Drawing.FontStyle.Regular);
-            using var brocha = new SolidBrush(someColor2);
+            using var brocha = new SolidBrush(colorNegro);
             g.DrawString(nombre, fuente, brocha, new System.Drawing.Point(img.Width / 2, img.Height / 2), strFormat1);
 
             // Saving over the origin path would fail while FromFile still holds the file open.

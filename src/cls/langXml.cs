@@ -14,7 +14,7 @@ namespace GeneradorDeContenidosVIdeo.cls {
     class langXml
     {
         /// <summary>
-        /// Used only for _download_txt, which fetches lang.xml again whenever json_lang is still
+        /// Used only for _download_txt, which fetches lang.xml again whenever xml_lang is still
         /// empty.
         /// </summary>
         private Funciones Func = new Funciones();
@@ -67,11 +67,10 @@ namespace GeneradorDeContenidosVIdeo.cls {
         private string msg_procttot = "";
 
         /// <summary>
-        /// Despite the name, this holds the XML of the first &lt;lang&gt; element, not the whole
-        /// downloaded document. Every defLan* method passes this value to LoadXml and then
-        /// queries paths starting at //lang.
+        /// The XML of the first &lt;lang&gt; element, not the whole downloaded document. Every
+        /// defLan* method passes this value to LoadXml and then queries paths starting at //lang.
         /// </summary>
-        private string json_lang = "";
+        private string xml_lang = "";
 
         //Buscar un control por nombre en el formulario que contiene al control dado
         private Control buscarControl(Control origen, string nombre)
@@ -101,7 +100,7 @@ namespace GeneradorDeContenidosVIdeo.cls {
                 XmlNodeList xmlListTitle = xmlLang.SelectNodes("//lang");
                 // When there is no <lang> node, xmlListTitle[0] is null and this line throws,
                 // which the catch turns into false.
-                this.json_lang = xmlListTitle[0].OuterXml;
+                this.xml_lang = xmlListTitle[0].OuterXml;
 
                 return true;
             }
@@ -115,8 +114,8 @@ namespace GeneradorDeContenidosVIdeo.cls {
         public void defLanForm(Form myForm)
         {
             XmlDocument xmlLang = new XmlDocument();
-            string strLang = this.json_lang;
-            // Every defLan* method repeats this fallback, so each call made while json_lang is
+            string strLang = this.xml_lang;
+            // Every defLan* method repeats this fallback, so each call made while xml_lang is
             // empty triggers its own download.
             if (strLang == "")
                 strLang = Func._download_txt("https://contenidos.example/appContents/lang.xml");
@@ -130,7 +129,7 @@ namespace GeneradorDeContenidosVIdeo.cls {
         {
             string sName = myMenu.Name;
             XmlDocument xmlLang = new XmlDocument();
-            string strLang = this.json_lang;
+            string strLang = this.xml_lang;
             if (strLang == "")
                 strLang = Func._download_txt("https://contenidos.example/appContents/lang.xml");
             xmlLang.LoadXml(strLang);
@@ -178,7 +177,7 @@ namespace GeneradorDeContenidosVIdeo.cls {
         {
             string sName = myMenu.Name;
             XmlDocument xmlLang = new XmlDocument();
-            string strLang = this.json_lang;
+            string strLang = this.xml_lang;
             if (strLang == "")
                 strLang = Func._download_txt("https://contenidos.example/appContents/lang.xml");
             xmlLang.LoadXml(strLang);
@@ -219,7 +218,7 @@ namespace GeneradorDeContenidosVIdeo.cls {
         public void defLanTab(TabControl myTab)
         {
             XmlDocument xmlLang = new XmlDocument();
-            string strLang = this.json_lang;
+            string strLang = this.xml_lang;
             if (strLang == "")
                 strLang = Func._download_txt("https://contenidos.example/appContents/lang.xml");
             xmlLang.LoadXml(strLang);
@@ -236,7 +235,7 @@ namespace GeneradorDeContenidosVIdeo.cls {
         public void defLanTabPageBus(TabPage myTab)
         {
             XmlDocument xmlLang = new XmlDocument();
-            string strLang = this.json_lang;
+            string strLang = this.xml_lang;
             if (strLang == "")
                 strLang = Func._download_txt("https://contenidos.example/appContents/lang.xml");
             xmlLang.LoadXml(strLang);
@@ -255,7 +254,7 @@ namespace GeneradorDeContenidosVIdeo.cls {
         public void defLanTabPageBusDGVPelicula(DataGridView dgv)
         {
             XmlDocument xmlLang = new XmlDocument();
-            string strLang = this.json_lang;
+            string strLang = this.xml_lang;
             if (strLang == "")
                 strLang = Func._download_txt("https://contenidos.example/appContents/lang.xml");
             xmlLang.LoadXml(strLang);
@@ -273,7 +272,7 @@ namespace GeneradorDeContenidosVIdeo.cls {
         public void defLanTabPageInf(TabPage myTab)
         {
             XmlDocument xmlLang = new XmlDocument();
-            string strLang = this.json_lang;
+            string strLang = this.xml_lang;
             if (strLang == "")
                 strLang = Func._download_txt("https://contenidos.example/appContents/lang.xml");
             xmlLang.LoadXml(strLang);
@@ -316,7 +315,7 @@ namespace GeneradorDeContenidosVIdeo.cls {
             string sName = myPanel.Name;
             Debug.WriteLine("pN: " + sName);
             XmlDocument xmlLang = new XmlDocument();
-            string strLang = this.json_lang;
+            string strLang = this.xml_lang;
             if (strLang == "")
                 strLang = Func._download_txt("https://contenidos.example/appContents/lang.xml");
             xmlLang.LoadXml(strLang);
@@ -333,7 +332,7 @@ namespace GeneradorDeContenidosVIdeo.cls {
             string sName = myPanel.Name;
             Debug.WriteLine("pN: " + sName);
             XmlDocument xmlLang = new XmlDocument();
-            string strLang = this.json_lang;
+            string strLang = this.xml_lang;
             if (strLang == "")
                 strLang = Func._download_txt("https://contenidos.example/appContents/lang.xml");
             xmlLang.LoadXml(strLang);
@@ -350,7 +349,7 @@ namespace GeneradorDeContenidosVIdeo.cls {
         public void defLanTabPageVid(TabPage myTab)
         {
             XmlDocument xmlLang = new XmlDocument();
-            string strLang = this.json_lang;
+            string strLang = this.xml_lang;
             if (strLang == "")
                 strLang = Func._download_txt("https://contenidos.example/appContents/lang.xml");
             xmlLang.LoadXml(strLang);
@@ -379,7 +378,7 @@ namespace GeneradorDeContenidosVIdeo.cls {
         public void defLanTabPageVidSelectTrailer(Panel myPanel)
         {
             XmlDocument xmlLang = new XmlDocument();
-            string strLang = this.json_lang;
+            string strLang = this.xml_lang;
             if (strLang == "")
                 strLang = Func._download_txt("https://contenidos.example/appContents/lang.xml");
             xmlLang.LoadXml(strLang);
@@ -396,7 +395,7 @@ namespace GeneradorDeContenidosVIdeo.cls {
         public void defLanTabPageSub(TabPage myTab)
         {
             XmlDocument xmlLang = new XmlDocument();
-            string strLang = this.json_lang;
+            string strLang = this.xml_lang;
             if (strLang == "")
                 strLang = Func._download_txt("https://contenidos.example/appContents/lang.xml");
             xmlLang.LoadXml(strLang);
@@ -414,7 +413,7 @@ namespace GeneradorDeContenidosVIdeo.cls {
         public void defLanTabPageSubDGVArchSubtOriginal(DataGridView dgv)
         {
             XmlDocument xmlLang = new XmlDocument();
-            string strLang = this.json_lang;
+            string strLang = this.xml_lang;
             if (strLang == "")
             {
                 strLang = Func._download_txt("https://contenidos.example/appContents/lang.xml");
@@ -432,7 +431,7 @@ namespace GeneradorDeContenidosVIdeo.cls {
         public void defLanTabPageSubDGVArchSubtFinal(DataGridView dgv)
         {
             XmlDocument xmlLang = new XmlDocument();
-            string strLang = this.json_lang;
+            string strLang = this.xml_lang;
             if (strLang == "")
             {
                 strLang = Func._download_txt("https://contenidos.example/appContents/lang.xml");
@@ -452,7 +451,7 @@ namespace GeneradorDeContenidosVIdeo.cls {
         public void defLanTabPageRes(TabPage myTab)
         {
             XmlDocument xmlLang = new XmlDocument();
-            string strLang = this.json_lang;
+            string strLang = this.xml_lang;
             if (strLang == "")
                 strLang = Func._download_txt("https://contenidos.example/appContents/lang.xml");
             xmlLang.LoadXml(strLang);
@@ -483,7 +482,7 @@ namespace GeneradorDeContenidosVIdeo.cls {
         public void definirMsgApp()
         {
             XmlDocument xmlLang = new XmlDocument();
-            string strLang = this.json_lang;
+            string strLang = this.xml_lang;
             if (strLang == "")
                 strLang = Func._download_txt("https://contenidos.example/appContents/lang.xml");
             xmlLang.LoadXml(strLang);
