@@ -25,9 +25,9 @@ namespace GeneradorDeContenidosVIdeo
             foreach (FileInfo file in Files)
             {
                 // The comparison is exact and case-sensitive against the file name minus ".movie".
-                if (_idComplete == file.Name.Replace(".movie", "").ToString())
+                if (_idComplete == file.Name.Replace(".movie", ""))
                 {
-                    Debug.WriteLine("file.Name: " + file.Name.ToString());
+                    Debug.WriteLine("file.Name: " + file.Name);
                     isFound = true;
                     break;
                 }
@@ -46,7 +46,7 @@ namespace GeneradorDeContenidosVIdeo
 
             string cad = "";
             // With 8 characters k=1, so no zeros are added, and the result has 9 characters.
-            int k = (9 - id.Length);
+            int k = 9 - id.Length;
 
             if (k > 0)
             {
@@ -275,17 +275,13 @@ namespace GeneradorDeContenidosVIdeo
         public Movie GetBasicInfoMovie(string id, string Idioma)
         {
             var urlGetMovie = urlApi + "movie/" + id + "?api_key=YOUR_TMDB_API_KEY&language=" + Idioma;
-            var movieinfo = _download_serialized_json_data<Movie>(urlGetMovie);
-
-            return movieinfo;
+            return _download_serialized_json_data<Movie>(urlGetMovie);
         }
 
         public Credits GetCreditsInfoMovie(string id)
         {
             var urlGetCreditsMovie = urlApi + "movie/" + id + "/credits?api_key=YOUR_TMDB_API_KEY";
-            var creditsinfo = _download_serialized_json_data<Credits>(urlGetCreditsMovie);
-            return creditsinfo;
-
+            return _download_serialized_json_data<Credits>(urlGetCreditsMovie);
         }
 
         public string EncodeToUTF8(string txt)
@@ -294,18 +290,14 @@ namespace GeneradorDeContenidosVIdeo
             // An empty string becomes a space. Bytes in the system ANSI code page are read back as
             // UTF-8, which changes any non-ASCII text.
             var bytes = Encoding.Default.GetBytes(txt == "" ? " " : txt);
-            string text = Encoding.UTF8.GetString(bytes);
-
-            return text;
+            return Encoding.UTF8.GetString(bytes);
         }
 
         public string ReEncodeToUTF8(string txt)
         {
             // Encoding to UTF-8 and back returns the same string, apart from lone surrogates.
             var bytes = Encoding.UTF8.GetBytes(txt);
-            string text = Encoding.UTF8.GetString(bytes);
-
-            return text;
+            return Encoding.UTF8.GetString(bytes);
         }
 
         public string obtainActors(Credits cred)

@@ -354,10 +354,9 @@ namespace GeneradorDeContenidosVIdeo
                     var objects = Func._download_serialized_json_data<Search>(json_data);
 
                     //Se almacenan los resultados de la busqueda
-                    Search finalresults = new Search();
                     // finalresults points to the same object as objects, so the later pages are
                     // added to the first response's results list.
-                    finalresults = objects;
+                    Search finalresults = objects;
 
                     // The first response gives total_pages, and pages 2 through total_pages are
                     // fetched one by one and appended to finalresults. With 5 pages that means 4
@@ -377,9 +376,8 @@ namespace GeneradorDeContenidosVIdeo
                                     finalresults.results.Add(x);
                                 }
                             }
-                            catch (Exception k)
+                            catch (Exception)
                             {
-                                String e = k.Message;
                                 // When a page fails (for example when results is null), i is
                                 // stepped back once so the loop asks for the same page again. A
                                 // page that fails again is skipped.
@@ -591,9 +589,8 @@ namespace GeneradorDeContenidosVIdeo
                 pbResPelValPortada.LoadAsync(urlPortada);
             }
             
-            Utilities utilities = new Utilities();
-            Credits credits = new Credits();
-            Movie MovieInfo = new Movie();
+            Credits credits;
+            Movie MovieInfo;
 
             var idMovieLocal = "";
             var idMovieOnline = "";
@@ -779,11 +776,11 @@ namespace GeneradorDeContenidosVIdeo
                 lblResPelValDuracion.Text = txtInfoPelDuracion.Text;
 
                 //Score
-                txtInfoPelScore.Text = Decimal.Round((decimal)MovieInfo.vote_average.GetValueOrDefault(), 1).ToString();
+                txtInfoPelScore.Text = Decimal.Round(MovieInfo.vote_average.GetValueOrDefault(), 1).ToString();
                 lblResPelValScore.Text = txtInfoPelScore.Text;
 
                 //Puntuacion-Mpan
-                txtInfoPelPuntuacion.Text = Decimal.Round((decimal)MovieInfo.vote_average.GetValueOrDefault(), 1).ToString();
+                txtInfoPelPuntuacion.Text = Decimal.Round(MovieInfo.vote_average.GetValueOrDefault(), 1).ToString();
                 lblResPelValPuntuacion.Text = txtInfoPelPuntuacion.Text;
 
                 //Web Broweser embebido dentro de C#

@@ -20,22 +20,16 @@ namespace GeneradorDeContenidosVIdeo
             progBarProcessAvance(0);
             // Queued to the UI thread with BeginInvoke, so the call does not block when this
             // method runs off the UI thread.
-            progressBarProcess.BeginInvoke((new System.Action(() => { progressBarProcess.Visible = true; })));
+            progressBarProcess.BeginInvoke(new Action(() => { progressBarProcess.Visible = true; }));
 
-            List<ImageInfo> infoimagenes = new List<ImageInfo>();
-            List<SubInfo> infosubs = new List<SubInfo>();
-            List<VidInfo> infovideos = new List<VidInfo>();
-            string keyId = "";
-            string key = "";
-
-            infoimagenes = genFunc.ObtainImageFilesList(rutaOrigen);
-            infosubs = genFunc.ObtainSubsFilesList(rutaOrigen);
-            infovideos = genFunc.ObtainVidsFilesList(rutaOrigen);
+            List<ImageInfo> infoimagenes = genFunc.ObtainImageFilesList(rutaOrigen);
+            List<SubInfo> infosubs = genFunc.ObtainSubsFilesList(rutaOrigen);
+            List<VidInfo> infovideos = genFunc.ObtainVidsFilesList(rutaOrigen);
 
             // A new key and key ID are generated on every run. They are written only to the keys
             // file, which is removed again at the end.
-            keyId = genFunc.HexIDorKeyCreate();
-            key = genFunc.HexIDorKeyCreate();
+            string keyId = genFunc.HexIDorKeyCreate();
+            string key = genFunc.HexIDorKeyCreate();
 
             Images Ims = genFunc.GetMovieImages(idReal);
             if (Ims == null)
@@ -210,7 +204,7 @@ namespace GeneradorDeContenidosVIdeo
                 //PROCESO TERMINADO
 
                 MessageBox.Show(appMsgTerminar.Replace("__PEL", rutaFinal + idCompleto), appNombre);
-                progressBarProcess.BeginInvoke((new System.Action(() => { progressBarProcess.Visible = false; })));
+                progressBarProcess.BeginInvoke(new Action(() => { progressBarProcess.Visible = false; }));
                 return filmeGenerado;
             }
         }
@@ -289,20 +283,14 @@ namespace GeneradorDeContenidosVIdeo
 
             lblProcStatus(msg_prociniciando);
             progBarProcessAvance(0);
-            progressBarProcess.BeginInvoke((new System.Action(() => { progressBarProcess.Visible = true; })));
+            progressBarProcess.BeginInvoke(new Action(() => { progressBarProcess.Visible = true; }));
             
-            List<ImageInfo> infoimagenes = new List<ImageInfo>();
-            List<SubInfo> infosubs = new List<SubInfo>();
-            List<VidInfo> infovideos = new List<VidInfo>();
-            string keyId = "";
-            string key = "";
+            List<ImageInfo> infoimagenes = genFunc.ObtainImageFilesList(rutaOrigen);
+            List<SubInfo> infosubs = genFunc.ObtainSubsFilesList(rutaOrigen);
+            List<VidInfo> infovideos = genFunc.ObtainVidsFilesList(rutaOrigen);
 
-            infoimagenes = genFunc.ObtainImageFilesList(rutaOrigen);
-            infosubs = genFunc.ObtainSubsFilesList(rutaOrigen);
-            infovideos = genFunc.ObtainVidsFilesList(rutaOrigen);
-
-            keyId = genFunc.HexIDorKeyCreate();
-            key = genFunc.HexIDorKeyCreate();
+            string keyId = genFunc.HexIDorKeyCreate();
+            string key = genFunc.HexIDorKeyCreate();
 
             Images Ims = genFunc.GetMovieImages(idReal);
             if (Ims == null)
@@ -467,7 +455,7 @@ namespace GeneradorDeContenidosVIdeo
                 //PROCESO TERMINADO
 
                 MessageBox.Show(appMsgTerminar.Replace("__PEL", rutaFinal + idCompleto), appNombre);
-                progressBarProcess.BeginInvoke((new System.Action(() => { progressBarProcess.Visible = false; })));
+                progressBarProcess.BeginInvoke(new Action(() => { progressBarProcess.Visible = false; }));
                 return filmeGenerado;
             }
         }
@@ -579,12 +567,12 @@ namespace GeneradorDeContenidosVIdeo
         #region Funciones de generacion
         private void lblProcStatus(string msg)
         {
-            lblProcessStatus.BeginInvoke(new System.Action(() => { lblProcessStatus.Text = msg; }));
+            lblProcessStatus.BeginInvoke(new Action(() => { lblProcessStatus.Text = msg; }));
         }
 
         private void progBarProcessAvance(int valor)
         {
-            progressBarProcess.BeginInvoke(new System.Action(() => { progressBarProcess.Value = valor; }));
+            progressBarProcess.BeginInvoke(new Action(() => { progressBarProcess.Value = valor; }));
         }
 
         private void txtPubMessage(string msg)

@@ -75,7 +75,7 @@ namespace GeneradorDeContenidosVIdeo
                 // reaches the JSON as null.
                 if (rate != "")
                 {
-                    rateJson = rate.ToString();
+                    rateJson = rate;
                 }
                 else
                 {
@@ -169,14 +169,12 @@ namespace GeneradorDeContenidosVIdeo
                 // The extension match is case-sensitive, so ".JPG" files are skipped.
                 if (Path.GetExtension(file) == ".jpg")
                 {
-                    var fileRef = ObtainImageInfo(file);
-                    fileList.Add(fileRef);
+                    fileList.Add(ObtainImageInfo(file));
                 }
             }
 
             // Largest file first, so index 0 holds the biggest .jpg.
-            List<ImageInfo> newfileList = fileList.OrderByDescending(x => x.Length).ToList();
-            return newfileList;
+            return fileList.OrderByDescending(x => x.Length).ToList();
         }
 
         public List<SubInfo> ObtainSubsFilesList(string path)
@@ -188,8 +186,7 @@ namespace GeneradorDeContenidosVIdeo
             {
                 if (Path.GetExtension(file) == ".vtt")
                 {
-                    var fileRef = ObtainSubInfo(file);
-                    fileList.Add(fileRef);
+                    fileList.Add(ObtainSubInfo(file));
                 }
             }
 
@@ -205,14 +202,12 @@ namespace GeneradorDeContenidosVIdeo
             {
                 if (Path.GetExtension(file) == ".mp4")
                 {
-                    var fileRef = ObtainVidInfo(file);
-                    fileList.Add(fileRef);
+                    fileList.Add(ObtainVidInfo(file));
                 }
             }
 
             // Largest .mp4 first.
-            List<VidInfo> newfileList = fileList.OrderByDescending(x => x.Length).ToList();
-            return newfileList;
+            return fileList.OrderByDescending(x => x.Length).ToList();
         }
 
         private static ImageInfo ObtainImageInfo(string path)
@@ -276,7 +271,7 @@ namespace GeneradorDeContenidosVIdeo
 
         public void CreateImage(string origin, string dest, string text)
         {
-            using System.Drawing.Image img = System.Drawing.Image.FromFile(origin);
+            using Image img = Image.FromFile(origin);
 
             using Graphics g = Graphics.FromImage(img);
             using StringFormat strFormat1 = new StringFormat();
@@ -287,16 +282,14 @@ namespace GeneradorDeContenidosVIdeo
             strFormat2.Alignment = StringAlignment.Center;
             strFormat2.LineAlignment = StringAlignment.Center;
 
-            System.Drawing.Color colorNegro = System.Drawing.ColorTranslator.FromHtml("#000000");
-            System.Drawing.Color colorRosa = System.Drawing.ColorTranslator.FromHtml("#e80c88");
-
-            string nombre = text;
+            Color colorNegro = ColorTranslator.FromHtml("#000000");
+            Color colorRosa = ColorTranslator.FromHtml("#e80c88");
 
             // Draws the text centred in black Arial 15 on the source image. strFormat2 and
             // colorRosa are never used.
-            using var fuente = new System.Drawing.Font("arial", 15, System.Drawing.FontStyle.Regular);
+            using var fuente = new Font("arial", 15, FontStyle.Regular);
             using var brocha = new SolidBrush(colorNegro);
-            g.DrawString(nombre, fuente, brocha, new System.Drawing.Point(img.Width / 2, img.Height / 2), strFormat1);
+            g.DrawString(text, fuente, brocha, new Point(img.Width / 2, img.Height / 2), strFormat1);
 
             // Saving over the origin path would fail while FromFile still holds the file open.
             img.Save(dest, ImageFormat.Jpeg);
@@ -338,8 +331,8 @@ namespace GeneradorDeContenidosVIdeo
         public void YouTubeDownloadVideoTrailer(string web, string id, string path)
         {
             // TRAILER
-            Process p = new System.Diagnostics.Process();
-            p.StartInfo = new System.Diagnostics.ProcessStartInfo();
+            Process p = new Process();
+            p.StartInfo = new ProcessStartInfo();
             p.StartInfo.CreateNoWindow = true;
             p.StartInfo.UseShellExecute = false;
             p.StartInfo.RedirectStandardOutput = true;
