@@ -466,7 +466,7 @@ namespace GeneradorDeContenidosVIdeo
             // encrypted with the key described by enc.key.info in the ffmpeg folder. It writes a
             // VOD playlist, movId_video.m3u8, next to them. A 95-minute film gives about 570
             // segments. -y overwrites output from an earlier attempt.
-            string ts = _rutaFfmpeg + "ffmpeg -y -i " + _rutaDestino + _movId + "/" + _movId + "_android/" + _movId + "_android.mp4 -hls_time 10 -hls_key_info_file " + _rutaFfmpeg + "enc.key.info -hls_playlist_type vod -hls_segment_filename \"" + _rutaDestino + _movId + "/" + _movId + "_android/video%d.ts\" " + _rutaDestino + _movId + "/" + _movId + "_android/" + _movId + "_video.m3u8";
+            string ts = _rutaFfmpeg + "ffmpeg -y -i " + _rutaDestino + _movId + "/" + _movId + "_android/" + _movId + "_android.mp4 -hls_time " + vars.getHlsTime() + " -hls_key_info_file " + _rutaFfmpeg + "enc.key.info -hls_playlist_type vod -hls_segment_filename \"" + _rutaDestino + _movId + "/" + _movId + "_android/video%d.ts\" " + _rutaDestino + _movId + "/" + _movId + "_android/" + _movId + "_video.m3u8";
             string squashfs = _rutaSquashfs_tools + "mksquashfs " + _rutaDestino + _movId + " " + _rutaFinal + _movId + ".movie -noI -noD -noF -all-root -noappend";
             progBarProcessAvance(30);
             if (!Directory.Exists(_rutaDestino + _movId))
