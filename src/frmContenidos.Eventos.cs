@@ -350,28 +350,28 @@ namespace GeneradorDeContenidosVIdeo
                 {
                     IdPel = "";
                     string movieName = Uri.EscapeDataString(textoBuscar);
-                    var json_data = urlApi + "search/movie?api_key=YOUR_TMDB_API_KEY&language=" + Idioma + "&query=" + movieName;
-                    var objects = Func._download_serialized_json_data<Search>(json_data);
+                    var urlBusqueda = urlApi + "search/movie?api_key=YOUR_TMDB_API_KEY&language=" + Idioma + "&query=" + movieName;
+                    var primeraPagina = Func._download_serialized_json_data<Search>(urlBusqueda);
 
                     //Se almacenan los resultados de la busqueda
-                    // finalresults points to the same object as objects, so the later pages are
-                    // added to the first response's results list.
-                    Search finalresults = objects;
+                    // finalresults points to the same object as primeraPagina, so the later pages
+                    // are added to the first response's results list.
+                    Search finalresults = primeraPagina;
 
                     // The first response gives total_pages, and pages 2 through total_pages are
                     // fetched one by one and appended to finalresults. With 5 pages that means 4
                     // more requests after the first.
-                    if (objects.total_pages > 1)
+                    if (primeraPagina.total_pages > 1)
                     {
                         int paginaReintentada = 0;
-                        for (int i = 2; i <= objects.total_pages; i++)
+                        for (int i = 2; i <= primeraPagina.total_pages; i++)
                         {
-                            json_data = urlApi + "search/movie?api_key=YOUR_TMDB_API_KEY&language=" + Idioma + "&query=" + movieName + "&page=" + i.ToString();
+                            urlBusqueda = urlApi + "search/movie?api_key=YOUR_TMDB_API_KEY&language=" + Idioma + "&query=" + movieName + "&page=" + i.ToString();
 
-                            var objects2 = Func._download_serialized_json_data<Search>(json_data);
+                            var pagina = Func._download_serialized_json_data<Search>(urlBusqueda);
                             try
                             {
-                                foreach (var x in objects2.results)
+                                foreach (var x in pagina.results)
                                 {
                                     finalresults.results.Add(x);
                                 }
@@ -421,7 +421,7 @@ namespace GeneradorDeContenidosVIdeo
                         {
                             btnPeliculaBuscar.Text = msg_listar;
                         }));
-                        string idL = "";
+                        string idCompleto = "";
                         foreach (var x in finalresults.results)
                         {
                             // The title is turned into bytes with the system default code page and
@@ -435,13 +435,13 @@ namespace GeneradorDeContenidosVIdeo
                             // show the year 1900 rather than making Convert.ToDateTime throw.
                             Debug.WriteLine(LOG_TAG + Convert.ToDateTime((x.release_date == "") ? "1900-01-01" : x.release_date).Year);
                             Debug.WriteLine(LOG_TAG + "------------------------------------------------------");
-                            idL = Func.CompleteIdwOneAndZeros(x.id.ToString());
+                            idCompleto = Func.CompleteIdwOneAndZeros(x.id.ToString());
 
                             // Column order matters to dgvPeliculas_CellClick: index 1 is the
                             // title, 3 is the poster path and 4 is the raw id used for the detail
                             // request. Index 0 is the padded id from CompleteIdwOneAndZeros.
                             string[] row = new string[] { 
-                                idL, 
+                                idCompleto, 
                                 Encoding.UTF8.GetString(bytes), 
                                 Convert.ToDateTime((x.release_date == "") ? "1900-01-01" : x.release_date).Year.ToString(),
                                 x.poster_path,
@@ -594,9 +594,9 @@ namespace GeneradorDeContenidosVIdeo
 
             var idMovieLocal = "";
             var idMovieOnline = "";
-            string json_data = urlApi + "movie/" + selectedRow.Cells[4].Value.ToString() + "?api_key=YOUR_TMDB_API_KEY&language=" + Idioma;
+            string urlPelicula = urlApi + "movie/" + selectedRow.Cells[4].Value.ToString() + "?api_key=YOUR_TMDB_API_KEY&language=" + Idioma;
 
-            var objects = Func._download_serialized_json_data<Movie>(json_data);
+            var objects = Func._download_serialized_json_data<Movie>(urlPelicula);
             // A failed download gives a Movie without an id: the service is not answering.
             if (objects.id == null)
             {
