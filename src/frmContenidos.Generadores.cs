@@ -505,9 +505,9 @@ namespace GeneradorDeContenidosVIdeo
 
             // The plain mp4 is removed after segmenting, so the package carries only the encrypted
             // segments and the playlist.
-            if (File.Exists(_rutaDestino + "/" + _movId + "/" + _movId + "_android\\" + _movId + "_android.mp4"))
+            if (File.Exists(_rutaDestino + "/" + _movId + "/" + _movId + "_android/" + _movId + "_android.mp4"))
             {
-                File.Delete(_rutaDestino + "/" + _movId + "/" + _movId + "_android\\" + _movId + "_android.mp4");
+                File.Delete(_rutaDestino + "/" + _movId + "/" + _movId + "_android/" + _movId + "_android.mp4");
             }
             progBarProcessAvance(85);
             executeCommand(squashfs);

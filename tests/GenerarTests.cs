@@ -162,33 +162,40 @@ namespace GeneradorDeContenidosVIdeo.Tests
         [Fact]
         public void WebEmpaquetaHlsCifradoConLasImagenesPropias()
         {
-            using (var v = new Ventana())
+            // rutaDestino as the shipped settings give it: relative, from a plain folder name.
+            string destino = Entorno.Ajuste("rutaDestino");
+            Entorno.Ajustar("rutaDestino", Entorno.Relativo + "rutaDestino/");
+            try
             {
-                BusquedaTests.Elegir(v, "noche", 1, 189);
-                v.Click("rbInfoPelStreaming_Click");
-                v.En(() => v.Get<CheckBox>("chkInfoPelSubirImg").Checked = true);
-                v.Elegir("ofdInfoPelBuscarImgPortada", "btnInfoPelImgCargarPortada_Click", Video("portada.jpg", "400x600"));
-                v.Elegir("ofdInfoPelBuscarImgSmallImg", "btnInfoPelImgCargarSmallImg_Click", Video("chica.jpg", "100x150"));
-                v.Elegir("ofdArchVidBuscarPelicula", "btnArchVidPeliculaCargar_Click", Video("web.mp4"));
-                AgregarSubtitulo(v, Subtitulo("web_es.vtt"), "es-ES");
+                using (var v = new Ventana())
+                {
+                    BusquedaTests.Elegir(v, "noche", 1, 189);
+                    v.Click("rbInfoPelStreaming_Click");
+                    v.En(() => v.Get<CheckBox>("chkInfoPelSubirImg").Checked = true);
+                    v.Elegir("ofdInfoPelBuscarImgPortada", "btnInfoPelImgCargarPortada_Click", Video("portada.jpg", "400x600"));
+                    v.Elegir("ofdInfoPelBuscarImgSmallImg", "btnInfoPelImgCargarSmallImg_Click", Video("chica.jpg", "100x150"));
+                    v.Elegir("ofdArchVidBuscarPelicula", "btnArchVidPeliculaCargar_Click", Video("web.mp4"));
+                    AgregarSubtitulo(v, Subtitulo("web_es.vtt"), "es-ES");
 
-                Generar(v);
-                string[] lista = Paquete("100000189", out string json);
-                Comunes(lista, "100000189");
-                Assert.Contains("p/100000189_android/100000189_video.m3u8", lista);
-                Assert.Contains("p/100000189_android/video0.ts", lista);
-                Assert.DoesNotContain("p/100000189_android/100000189_android.mp4", lista);
-                Assert.Contains("\"source\":\"\\/vod\\/movies\\/100000189\\/100000189_android\\/\\/100000189_video.m3u8\"", json);
-                Assert.Contains("\"subs\":[\"es\"]", json);
-                string m3u8 = Ejecutar("unsquashfs", "-cat " + Entorno.Ajuste("rutaFinal") + "100000189.movie 100000189_android/100000189_video.m3u8");
-                Assert.Contains("#EXT-X-KEY:METHOD=AES-128", m3u8);
-                string imagen = Entorno.Trabajo + "imagen_paquete.jpg";
-                Ejecutar("sh", "-c \"unsquashfs -cat " + Entorno.Ajuste("rutaFinal") + "100000189.movie image.jpg > " + imagen + "\"");
-                using (var img = System.Drawing.Image.FromFile(imagen))
-                    Assert.Equal(400, img.Width);
-                Vacias();
-                File.Delete(Entorno.Ajuste("rutaFinal") + "100000189.movie");
+                    Generar(v);
+                    string[] lista = Paquete("100000189", out string json);
+                    Comunes(lista, "100000189");
+                    Assert.Contains("p/100000189_android/100000189_video.m3u8", lista);
+                    Assert.Contains("p/100000189_android/video0.ts", lista);
+                    Assert.DoesNotContain("p/100000189_android/100000189_android.mp4", lista);
+                    Assert.Contains("\"source\":\"\\/vod\\/movies\\/100000189\\/100000189_android\\/\\/100000189_video.m3u8\"", json);
+                    Assert.Contains("\"subs\":[\"es\"]", json);
+                    string m3u8 = Ejecutar("unsquashfs", "-cat " + Entorno.Ajuste("rutaFinal") + "100000189.movie 100000189_android/100000189_video.m3u8");
+                    Assert.Contains("#EXT-X-KEY:METHOD=AES-128", m3u8);
+                    string imagen = Entorno.Trabajo + "imagen_paquete.jpg";
+                    Ejecutar("sh", "-c \"unsquashfs -cat " + Entorno.Ajuste("rutaFinal") + "100000189.movie image.jpg > " + imagen + "\"");
+                    using (var img = System.Drawing.Image.FromFile(imagen))
+                        Assert.Equal(400, img.Width);
+                    Vacias();
+                    File.Delete(Entorno.Ajuste("rutaFinal") + "100000189.movie");
+                }
             }
+            finally { Entorno.Ajustar("rutaDestino", destino); }
         }
 
         [Fact]

@@ -27,6 +27,8 @@ namespace GeneradorDeContenidosVIdeo.Tests
     {
         public static readonly string Raiz;
         public static readonly string Trabajo;
+        /// <summary>A work folder given relative to the checkout, from a plain folder name, as the shipped settings give them.</summary>
+        public static readonly string Relativo;
         static readonly string Salida = Path.GetDirectoryName(new Uri(typeof(Entorno).Assembly.CodeBase).LocalPath);
         static readonly Dictionary<string, string> ajustes = new Dictionary<string, string>();
 
@@ -39,6 +41,7 @@ namespace GeneradorDeContenidosVIdeo.Tests
             // Mono's file dialog opens in the desktop folder and fails when it is missing.
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             Trabajo = Path.Combine(Path.GetTempPath(), "generador-tests-" + Process.GetCurrentProcess().Id) + "/";
+            Relativo = Salida.Substring(Raiz.Length + 1) + "/generador-tests-" + Process.GetCurrentProcess().Id + "/";
 
             int puerto = PuertoLibre();
             var tmdb = Process.Start(new ProcessStartInfo("mono", Path.Combine(Salida, "TmdbServer.exe") + " " + puerto + " 2")
@@ -57,6 +60,7 @@ namespace GeneradorDeContenidosVIdeo.Tests
             {
                 tmdb.Kill();
                 Directory.Delete(Trabajo, true);
+                Directory.Delete(Path.Combine(Raiz, Relativo), true);
                 copiados.ForEach(File.Delete);
             };
 
@@ -68,6 +72,7 @@ namespace GeneradorDeContenidosVIdeo.Tests
                 ajustes[carpeta] = Trabajo + carpeta + "/";
                 Directory.CreateDirectory(ajustes[carpeta]);
             }
+            Directory.CreateDirectory(Relativo);
             ajustes["rutaStuff"] = Raiz + "/src/stuff/";
             ajustes["rutaBin"] = Raiz + "/stubs/bento4/";
             ajustes["rutaUtils"] = Raiz + "/stubs/bento4/";
